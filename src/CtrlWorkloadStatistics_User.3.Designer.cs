@@ -1,0 +1,515 @@
+namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
+{
+    public partial class CtrlWorkloadStatistics_User : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
+    {
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            // groupPanel4
+            this.groupPanel4.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel4.Style.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.Style.BorderTopWidth = 1;
+            this.groupPanel4.Style.Class = "";
+            this.groupPanel4.Style.CornerDiameter = 4;
+            this.groupPanel4.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.groupPanel4.Style.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.Style.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.Style.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.Style.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel4.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.groupPanel4.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.groupPanel4.Style.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.Style.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.groupPanel4.StyleMouseDown.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.groupPanel4.StyleMouseDown.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.groupPanel4.StyleMouseDown.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseDown.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseDown.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseDown.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseDown.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.Class = "";
+            this.groupPanel4.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel4.StyleMouseDown.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseDown.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseDown.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseDown.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseDown.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.groupPanel4.StyleMouseDown.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel4.StyleMouseDown.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseDown.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.groupPanel4.StyleMouseOver.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.groupPanel4.StyleMouseOver.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.groupPanel4.StyleMouseOver.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseOver.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseOver.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseOver.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.groupPanel4.StyleMouseOver.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.Class = "";
+            this.groupPanel4.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel4.StyleMouseOver.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseOver.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseOver.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseOver.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.groupPanel4.StyleMouseOver.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.groupPanel4.StyleMouseOver.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel4.StyleMouseOver.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel4.StyleMouseOver.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+
+            this.groupPanel4.TabIndex = 9;
+            this.groupPanel4.TitleImagePosition = DevComponents.DotNetBar.eTitleImagePosition.Left;
+            // cbJzys00
+            this.cbJzys00.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbJzys00.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.cbJzys00.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbJzys00.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbJzys00.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbJzys00.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbJzys00.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.Class = "";
+            this.cbJzys00.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbJzys00.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbJzys00.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbJzys00.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbJzys00.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbJzys00.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbJzys00.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbJzys00.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbJzys00.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbJzys00.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbJzys00.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbJzys00.Checked = true;
+            this.cbJzys00.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbJzys00.CheckValue = "Y";
+            this.cbJzys00.Location = new System.Drawing.Point(149, -2);
+            this.cbJzys00.Name = "cbJzys00";
+            this.cbJzys00.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.cbJzys00.Size = new System.Drawing.Size(75, 23);
+            this.cbJzys00.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.cbJzys00.TabIndex = 4;
+            this.cbJzys00.Text = "接诊医生";
+            // cbZyzd
+            this.cbZyzd.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbZyzd.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.cbZyzd.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbZyzd.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbZyzd.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbZyzd.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbZyzd.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.Class = "";
+            this.cbZyzd.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbZyzd.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbZyzd.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbZyzd.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbZyzd.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbZyzd.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbZyzd.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbZyzd.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbZyzd.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbZyzd.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbZyzd.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbZyzd.Checked = true;
+            this.cbZyzd.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbZyzd.CheckValue = "Y";
+            this.cbZyzd.Location = new System.Drawing.Point(291, -2);
+            this.cbZyzd.Name = "cbZyzd";
+            this.cbZyzd.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.cbZyzd.Size = new System.Drawing.Size(81, 23);
+            this.cbZyzd.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.cbZyzd.TabIndex = 3;
+            this.cbZyzd.Text = "主要诊断";
+            // cbGhlb
+            this.cbGhlb.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbGhlb.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.cbGhlb.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhlb.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhlb.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhlb.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhlb.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.Class = "";
+            this.cbGhlb.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbGhlb.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhlb.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhlb.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhlb.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhlb.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbGhlb.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbGhlb.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhlb.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbGhlb.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbGhlb.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbGhlb.Checked = true;
+            this.cbGhlb.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbGhlb.CheckValue = "Y";
+            this.cbGhlb.Location = new System.Drawing.Point(219, -2);
+            this.cbGhlb.Name = "cbGhlb";
+            this.cbGhlb.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.cbGhlb.Size = new System.Drawing.Size(88, 23);
+            this.cbGhlb.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.cbGhlb.TabIndex = 2;
+            this.cbGhlb.Text = "挂号类别";
+            // cbGhks
+            this.cbGhks.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbGhks.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.cbGhks.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhks.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhks.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhks.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbGhks.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.Class = "";
+            this.cbGhks.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbGhks.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhks.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhks.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhks.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbGhks.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbGhks.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbGhks.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbGhks.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbGhks.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbGhks.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbGhks.Checked = true;
+            this.cbGhks.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbGhks.CheckValue = "Y";
+            this.cbGhks.Location = new System.Drawing.Point(76, -2);
+            this.cbGhks.Name = "cbGhks";
+            this.cbGhks.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.cbGhks.Size = new System.Drawing.Size(75, 23);
+            this.cbGhks.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.cbGhks.TabIndex = 1;
+            this.cbGhks.Text = "挂号科室";
+            // cbMrmx
+            this.cbMrmx.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbMrmx.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.cbMrmx.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbMrmx.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbMrmx.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbMrmx.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbMrmx.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.Class = "";
+            this.cbMrmx.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbMrmx.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbMrmx.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbMrmx.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbMrmx.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbMrmx.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbMrmx.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbMrmx.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.cbMrmx.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbMrmx.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbMrmx.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbMrmx.Checked = true;
+            this.cbMrmx.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbMrmx.CheckValue = "Y";
+            this.cbMrmx.Location = new System.Drawing.Point(4, -2);
+            this.cbMrmx.Name = "cbMrmx";
+            this.cbMrmx.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.cbMrmx.Size = new System.Drawing.Size(74, 23);
+            this.cbMrmx.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.cbMrmx.TabIndex = 0;
+            this.cbMrmx.TabStop = false;
+            this.cbMrmx.Text = "每日明细";
+            // labelX3
+            this.labelX3.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX3.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.labelX3.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX3.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX3.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX3.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX3.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.Class = "";
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX3.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX3.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX3.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX3.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX3.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX3.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX3.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX3.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.labelX3.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX3.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX3.Location = new System.Drawing.Point(12, 4);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.labelX3.Size = new System.Drawing.Size(75, 23);
+            this.labelX3.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
+            this.labelX3.TabIndex = 8;
+            this.labelX3.Text = "统计选项：";
+            this.labelX3.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX3.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX3.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // labelX7
+            this.labelX7.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX7.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
+            this.labelX7.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX7.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX7.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX7.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX7.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.Class = "";
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX7.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX7.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX7.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX7.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX7.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX7.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.labelX7.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX7.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.labelX7.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX7.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX7.Location = new System.Drawing.Point(457, 4);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.RenderMode = DevComponents.DotNetBar.eRenderMode.ColorFill;
+            this.labelX7.Size = new System.Drawing.Size(73, 20);
+            this.labelX7.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
+            this.labelX7.TabIndex = 11;
+            this.labelX7.Text = "挂号类别:";
+            this.labelX7.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX7.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX7.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // itemGh
+            this.itemGh.AttachedControl = this.tabControlPanel1;
+            this.itemGh.Name = "itemGh";
+            this.itemGh.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Default;
+            this.itemGh.Text = "挂号";
+            // tabControlPanel11
+            this.tabControlPanel11.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.VS2005;
+            this.tabControlPanel11.Controls.Add(this.panelEx11);
+            this.tabControlPanel11.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.tabControlPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel11.Location = new System.Drawing.Point(0, 26);
+            this.tabControlPanel11.Name = "tabControlPanel11";
+            this.tabControlPanel11.Padding = new System.Windows.Forms.Padding(1);
+            this.tabControlPanel11.Size = new System.Drawing.Size(1033, 628);
+            this.tabControlPanel11.Style.Alignment = System.Drawing.StringAlignment.Near;
+            this.tabControlPanel11.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
+            this.tabControlPanel11.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.tabControlPanel11.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+            this.tabControlPanel11.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.tabControlPanel11.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.tabControlPanel11.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.tabControlPanel11.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
+            this.tabControlPanel11.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.tabControlPanel11.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.tabControlPanel11.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.tabControlPanel11.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.tabControlPanel11.Style.GradientAngle = 90;
+            this.tabControlPanel11.Style.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.tabControlPanel11.Style.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.tabControlPanel11.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Near;
+            this.tabControlPanel11.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.tabControlPanel11.StyleMouseDown.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.tabControlPanel11.StyleMouseDown.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.tabControlPanel11.StyleMouseDown.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.tabControlPanel11.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.tabControlPanel11.StyleMouseDown.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.tabControlPanel11.StyleMouseDown.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.tabControlPanel11.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Near;
+            this.tabControlPanel11.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.tabControlPanel11.StyleMouseOver.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.tabControlPanel11.StyleMouseOver.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.tabControlPanel11.StyleMouseOver.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.tabControlPanel11.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.tabControlPanel11.StyleMouseOver.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.tabControlPanel11.StyleMouseOver.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.tabControlPanel11.TabIndex = 11;
+            this.tabControlPanel11.TabItem = this.tabItem4;
+            // panelEx11
+            this.panelEx11.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelEx11.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.panelEx11.Controls.Add(this.panelEx13);
+            this.panelEx11.Controls.Add(this.panelEx12);
+            this.panelEx11.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.panelEx11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEx11.Location = new System.Drawing.Point(1, 1);
+            this.panelEx11.Name = "panelEx11";
+            this.panelEx11.Size = new System.Drawing.Size(1031, 626);
+            this.panelEx11.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelEx11.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panelEx11.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.panelEx11.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx11.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelEx11.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.panelEx11.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx11.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.panelEx11.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.panelEx11.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.panelEx11.Style.GradientAngle = 90;
+            this.panelEx11.Style.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.panelEx11.Style.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.panelEx11.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Near;
+            this.panelEx11.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx11.StyleMouseDown.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.panelEx11.StyleMouseDown.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx11.StyleMouseDown.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.panelEx11.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.panelEx11.StyleMouseDown.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.panelEx11.StyleMouseDown.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.panelEx11.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Near;
+            this.panelEx11.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx11.StyleMouseOver.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.panelEx11.StyleMouseOver.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx11.StyleMouseOver.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.panelEx11.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.panelEx11.StyleMouseOver.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.panelEx11.StyleMouseOver.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.panelEx11.TabIndex = 0;
+            // panelEx13
+            this.panelEx13.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelEx13.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.panelEx13.Controls.Add(this.superTabControl1);
+            this.panelEx13.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.panelEx13.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEx13.Location = new System.Drawing.Point(0, 27);
+            this.panelEx13.Name = "panelEx13";
+            this.panelEx13.Size = new System.Drawing.Size(1031, 599);
+            this.panelEx13.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelEx13.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panelEx13.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.panelEx13.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx13.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelEx13.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.panelEx13.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx13.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.panelEx13.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.panelEx13.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.panelEx13.Style.GradientAngle = 90;
+            this.panelEx13.Style.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.panelEx13.Style.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.panelEx13.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Near;
+            this.panelEx13.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx13.StyleMouseDown.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.panelEx13.StyleMouseDown.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx13.StyleMouseDown.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            this.panelEx13.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.panelEx13.StyleMouseDown.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.panelEx13.StyleMouseDown.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.panelEx13.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Near;
+            this.panelEx13.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopLeft;
+            this.panelEx13.StyleMouseOver.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.panelEx13.StyleMouseOver.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.panelEx13.StyleMouseOver.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+                        | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom)));
+        }
+
+        #endregion
+    }
+}
