@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Exceptions;

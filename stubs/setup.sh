@@ -1,0 +1,32 @@
+#!/usr/bin/env bash
+# Sets up what the module needs on this machine (idempotent, as root): the Debian packages, PostgreSQL with the HIS
+# database "his" (stubs/db), and CUPS with its PDF printer as the default printer.
+set -euo pipefail
+here=$(cd "$(dirname "$0")" && pwd)
+packages="mono-complete xvfb xauth postgresql cups printer-driver-cups-pdf fonts-droid-fallback"
+missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+if [ -n "$missing" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
+fi
+
+# PostgreSQL 15 on 127.0.0.1:5432, user postgres with password postgres.
+cluster=$(pg_lsclusters -h | awk 'NR==1{print $1" "$2}')
+pg_ctlcluster $cluster start 2>/dev/null || true
+for i in $(seq 30); do su postgres -c "psql -qtAc 'select 1'" >/dev/null 2>&1 && break; sleep 1; done
+su postgres -c "psql -qc \"alter user postgres password 'postgres'\"" >/dev/null
+# create_db NAME: creates NAME from the schema and the seed where it does not exist yet.
+create_db() {
+  if ! su postgres -c "psql -lqt" | cut -d'|' -f1 | grep -qw "$1"; then
+    su postgres -c "createdb $1"
+    for f in schema.sql seed.sql; do su postgres -c "psql -q -v ON_ERROR_STOP=1 -d $1" < "$here/db/$f" >/dev/null; done
+  fi
+}
+create_db his
+
+# CUPS with cups-pdf as the default printer: a printout becomes a PDF under /var/spool/cups-pdf.
+if ! pgrep -x cupsd >/dev/null; then (cupsd || /usr/sbin/cupsd) ; sleep 2; fi
+if ! lpstat -p PDF >/dev/null 2>&1; then
+  lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null || lpadmin -p PDF -E -v cups-pdf:/ -m raw
+fi
+lpadmin -d PDF

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the module, the stand-ins and the tests, and runs the tests under a virtual display (after stubs/setup.sh).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build tests/WorkloadStatistics.Tests.csproj -nologo -v q
+cd tests/bin/Debug/net48
+set +e
+xvfb-run -a mono ~/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe WorkloadStatistics.Tests.dll --workers=1 --noresult | tee /tmp/workload-tests.log
+status=${PIPESTATUS[0]}
+set -e
+sed -n 's/.*Test Count: [0-9]*, Passed: \([0-9]*\), Failed: \([0-9]*\).*/tests: \1 passed, \2 failed/p' /tmp/workload-tests.log
+exit $status

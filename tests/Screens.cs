@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.WorkloadStatistics;
+using Npgsql;
+using NUnit.Framework;
+
+[assembly: Apartment(System.Threading.ApartmentState.STA)]
+
+namespace WorkloadStatistics.Tests
+{
+    /// <summary>Makes the tests' database his_test anew from stubs/db before the run.</summary>
+    [SetUpFixture]
+    public class TestDatabase
+    {
+        public const string Server = "Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres;Pooling=false;Database=";
+        public static string Root = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "../../../.."));
+
+        [OneTimeSetUp]
+        public void CreateDatabase()
+        {
+            NpgsqlConnection.ClearAllPools();
+            Exec("postgres", "drop database if exists his_test");
+            Exec("postgres", "create database his_test");
+            foreach (string file in new[] { "schema.sql", "seed.sql" })
+                Exec("his_test", File.ReadAllText(Path.Combine(Root, "stubs/db", file)));
+        }
+
+        public static void Exec(string database, string sql)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(Server + database))
+            {
+                connection.Open();
+                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection)) command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Runs SQL on his_test.</summary>
+        public static void Exec(string sql) { Exec("his_test", sql); }
+    }
+
+    /// <summary>Opens screens as the start does, and reaches their controls as a user would.</summary>
+    public static class Screens
+    {
+        public static T Open<T>(string name, out Form window) where T : Control
+        {
+            window = Program.OpenScreen(name);
+            window.Show();
+            Application.DoEvents();
+            return (T)window.Controls[0];
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (info != null) return (T)info.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>The visible rows of a grid as the texts of the named columns.</summary>
+        public static List<string[]> Rows(DataGridView grid, params string[] columns)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow)
+                .Select(r => columns.Select(c => Convert.ToString(r.Cells[c].FormattedValue)).ToArray()).ToList();
+        }
+
+        /// <summary>Runs action; a modal window it opens is handed to onDialog and then closed. Returns the dialog's caption.</summary>
+        public static string WithDialog(Action action, Action<Form> onDialog = null)
+        {
+            string caption = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                caption = dialog.Text;
+                onDialog?.Invoke(dialog);
+                dialog.Close();
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            return caption;
+        }
+    }
+}
