@@ -1,18 +1,10 @@
 using System;
-using Com.Obvivio.PubSystem.Common.App;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common;
-using com.obvivio.his.client.emr.exception;
-using com.obvivio.his.client.emr.service;
-using com.obvivio.his.model.common;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Bean;
 using System.Collections;
-using Com.Obvivio.JudgUtil;
-using RevenueAccount.Bean;
-using Com.Obvivio.OutpatientEMREntity;
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 {
     class DoctorIncomeStaticHandler

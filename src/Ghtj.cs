@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.LogHelper;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.OutpatientEMR.DataGridViewTextFilter;

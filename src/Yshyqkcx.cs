@@ -124,6 +124,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 
             ArrayList list = new ArrayList();
             list = DoctorIncomeStaticHandler.GetYshyqkList(dto);
+            DataIsNull = list.Count == 0;
             if (list.Count > 0)
             {
                 int count = 0;

@@ -63,11 +63,34 @@ namespace WorkloadStatistics.Tests
             throw new MissingFieldException(owner.GetType().Name, field);
         }
 
-        /// <summary>The visible rows of a grid as the texts of the named columns.</summary>
+        /// <summary>The visible rows of a grid as the texts of the columns named (by Name or DataPropertyName).</summary>
         public static List<string[]> Rows(DataGridView grid, params string[] columns)
         {
+            int[] index = columns.Select(c => grid.Columns.Cast<DataGridViewColumn>().First(col => col.Name == c
+                || string.Equals(col.DataPropertyName, c, StringComparison.OrdinalIgnoreCase)).Index).ToArray();
             return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow)
-                .Select(r => columns.Select(c => Convert.ToString(r.Cells[c].FormattedValue)).ToArray()).ToList();
+                .Select(r => index.Select(i => Convert.ToString(r.Cells[i].FormattedValue)).ToArray()).ToList();
+        }
+
+        /// <summary>The visible rows as text: cells joined by ",", rows by ";".</summary>
+        public static string Text(DataGridView grid, params string[] columns)
+        {
+            return string.Join(";", Rows(grid, columns).Select(r => string.Join(",", r)));
+        }
+
+        /// <summary>Calls a protected On... method of a control, as the user's action would raise it.</summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(control, new object[] { args });
+            Application.DoEvents();
+        }
+
+        /// <summary>The texts a message box holds (its caption and message).</summary>
+        public static string DialogText(Form dialog)
+        {
+            return dialog.Text + "|" + string.Join("|", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog)));
         }
 
         /// <summary>Runs action; a modal window it opens is handed to onDialog and then closed. Returns the dialog's caption.</summary>

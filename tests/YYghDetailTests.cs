@@ -17,9 +17,8 @@ namespace WorkloadStatistics.Tests
         [SetUp]
         public void OpenScreen()
         {
-            TestDatabase.Exec("delete from yy_yyxx00; delete from bm_ygbm00 where ygbh00 = 1002;" +
-                "insert into bm_ygbm00 (ygbh00, zwxm00, bmbh00) values (1002, '李医生', 10);" +
-                "insert into yy_yyxx00 (kmh000, hzxh00, yyrq00, xm0000, yylb00, ysbh00, ksbh00, yyid00) values " +
+            TestData.Clear();
+            TestDatabase.Exec("insert into yy_yyxx00 (kmh000, hzxh00, yyrq00, xm0000, yylb00, ysbh00, ksbh00, yyid00) values " +
                 "('K1', 1, '2026-03-02', '甲', 1, 1001, 10, 1), ('K2', 2, '2026-03-05', '乙', 2, 1001, 10, 1)," +
                 "('K3', 3, '2026-03-09', '丙', 1, 1001, 10, 1), ('K4', 4, '2026-03-03', '丁', 1, 1002, 10, 1)");
             screen = Screens.Open<Control>("YYghDetail", out window);
@@ -35,8 +34,8 @@ namespace WorkloadStatistics.Tests
         public void StatisticsListsTheSignedInDoctorsBookingsBetweenTheDates()
         {
             Screens.Get<ButtonItem>(screen, "btnStatistics").PerformClick();
-            CollectionAssert.AreEqual(new[] { new[] { "K1", "甲", "星期一", "普通门诊", "张医生" }, new[] { "K2", "乙", "星期四", "专家门诊", "张医生" } },
-                Screens.Rows(grid, "KMH000", "BRXM00", "Column2", "Column6", "YYYSXM"));
+            Assert.AreEqual("K1,甲,星期一,普通门诊,张医生;K2,乙,星期四,专家门诊,张医生",
+                Screens.Text(grid, "KMH000", "BRXM00", "Column2", "Column6", "YYYSXM"));
         }
 
         [Test]
@@ -59,10 +58,12 @@ namespace WorkloadStatistics.Tests
             Screens.Get<ButtonItem>(screen, "btnStatistics").PerformClick();
             Screens.WithDialog(() => Screens.Get<ButtonItem>(screen, "btnFilter").PerformClick(),
                 dialog => { dialog.Controls[0].Text = "乙"; dialog.DialogResult = DialogResult.OK; });
-            CollectionAssert.AreEqual(new[] { new[] { "K2" } }, Screens.Rows(grid, "KMH000"));
+            Assert.AreEqual("K2",
+                Screens.Text(grid, "KMH000"));
             grid.Rows[0].Tag = "NoVisible";
             Filter.Apply(grid, "乙");
-            CollectionAssert.AreEqual(new[] { new[] { "K1" }, new[] { "K2" } }, Screens.Rows(grid, "KMH000"));
+            Assert.AreEqual("K1;K2",
+                Screens.Text(grid, "KMH000"));
             Filter.Apply(grid, "");
             Assert.AreEqual(2, Screens.Rows(grid, "KMH000").Count);
         }

@@ -72,6 +72,15 @@ namespace DevComponents.DotNetBar.Controls
 
     public class ComboBoxEx : ComboBox
     {
+        /// <summary>Draws each item's text, as the suite's own drawing does when DrawMode is owner-drawn.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            base.OnDrawItem(e);
+        }
+
         public eDotNetBarStyle Style { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
         public string WatermarkText { get; set; }

@@ -28,13 +28,19 @@ namespace DevComponents.DotNetBar
             Click?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Keeps the view's text the item's.</summary>
+        internal Control Bind(Control view)
+        {
+            TextChanged += delegate { view.Text = Text; };
+            return view;
+        }
+
         /// <summary>The WinForms control that shows this item on a bar.</summary>
         internal virtual Control CreateView()
         {
             Button button = new Button { Text = Text, AutoSize = true, Dock = DockStyle.Left, Visible = Visible };
             button.Click += delegate { PerformClick(); };
-            TextChanged += delegate { button.Text = Text; };
-            return button;
+            return Bind(button);
         }
     }
 
@@ -99,7 +105,7 @@ namespace DevComponents.DotNetBar
             CheckBox box = new CheckBox { Text = Text, AutoSize = true, Dock = DockStyle.Left, Checked = Checked, Visible = Visible };
             box.CheckedChanged += delegate { Checked = box.Checked; };
             CheckedChanged += delegate { box.Checked = Checked; };
-            return box;
+            return Bind(box);
         }
     }
 }

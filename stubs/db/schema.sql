@@ -3,11 +3,11 @@
 
 -- 医院 (campuses)
 create table xt_yyxx00 (yyid00 integer primary key, yymc00 varchar(100), yyjc00 varchar(40), yybz10 varchar(40), flag00 char(1) default '1');
--- 部门 (departments); bh0000 is the department's code in the report databases
-create table bm_bmbm00 (bmbh00 integer primary key, bmmc00 varchar(60) not null, bh0000 varchar(20), pydm00 varchar(20), yyid00 integer, sfyx00 char(1) default 'Y');
+-- 部门 (departments); bmxz00 '1' is a clinical department; bh0000 is the department's code in the report databases
+create table bm_bmbm00 (bmbh00 integer primary key, bmmc00 varchar(60) not null, bh0000 varchar(20), pysm00 varchar(20), bmxz00 char(1) default '1', yyid00 integer, sfyx00 char(1) default 'Y');
 -- 员工 (staff); wdwbh0 is the doctor's code in the report databases
 create table bm_ygbm00 (ygbh00 integer primary key, zwxm00 varchar(40) not null, bmbh00 integer references bm_bmbm00, xkh000 varchar(20),
-  wdwbh0 varchar(20), pydm00 varchar(20), sfyx00 char(1) default 'Y');
+  wdwbh0 varchar(20), pysm00 varchar(20), sfyx00 char(1) default 'Y');
 -- 挂号类别 (registration categories)
 create table bm_ghlbb0 (lbbh00 integer primary key, lbmc00 varchar(40) not null, sfyx00 char(1) default 'Y');
 -- 系统参数 (system parameters)
@@ -16,4 +16,27 @@ create table xt_xtcs00 (csmc00 varchar(40) primary key, csz000 varchar(200));
 -- 预约挂号 (bookings)
 create table yy_yyxx00 (id0000 serial primary key, kmh000 varchar(30), hzxh00 integer, yyrq00 date not null, bz0000 varchar(100),
   brid00 bigint, xm0000 varchar(40), brlxdh varchar(30), brjtdz varchar(100), brblh0 varchar(30), yylb00 integer references bm_ghlbb0,
-  hzsj00 varchar(20), qxrq00 date, ysbh00 integer references bm_ygbm00, ksbh00 integer references bm_bmbm00, yyid00 integer);
+  hzsj00 varchar(20), qxrq00 date, ysbh00 integer references bm_ygbm00, ksbh00 integer references bm_bmbm00, yyid00 integer,
+  zt0000 integer default 0); -- 0 booked, not yet seen; 1 seen; 2 cancelled
+
+-- 挂号 (registrations); thbz00 'Y' when the registration was returned
+create table sf_ghxx00 (ghid00 serial primary key, ghh000 varchar(20), ghrq00 date not null, ghsj00 varchar(8), ghks00 integer references bm_bmbm00,
+  jzks00 integer references bm_bmbm00, jzys00 integer references bm_ygbm00, ghlb00 integer references bm_ghlbb0, brid00 bigint, kh0000 varchar(30),
+  xm0000 varchar(40), xb0000 varchar(4), brnl00 varchar(10), fbmc00 varchar(20) default '自费', sfcz00 varchar(4), jbmc00 varchar(100),
+  yqbgbz char(1), zdrq00 date, fbrq00 date, brjtdz varchar(100), brdh00 varchar(30), jzrq00 date, brzy00 varchar(40),
+  ghf000 numeric(10,2) default 0, thbz00 char(1) default 'N', yyid00 integer default 1);
+-- 收费明细 (fee lines); fpxm00 is the invoice-item slot, hsxm00 the accounting-item slot; sfjs00 'Y' when settled
+create table sf_fymx00 (id0000 serial primary key, ghid00 integer references sf_ghxx00, djh000 varchar(20), brid00 bigint, xmmc00 varchar(100),
+  xmgg00 varchar(40), xmdw00 varchar(10), xmdj00 numeric(12,4), xmsl00 numeric(12,2), hjje00 numeric(12,2), xmlb00 varchar(20), gjbm00 varchar(30),
+  fpxm00 integer, hsxm00 integer, czrq00 date, czsj00 varchar(8), czy000 integer, kdks00 integer, kdys00 integer, zxks00 integer, zxys00 integer,
+  zxrq00 date, zxsj00 varchar(8), zfbl00 varchar(10), jzje00 numeric(12,2), sfjs00 char(1) default 'Y', yyid00 integer default 1);
+-- 统计项目 (the caption of each item slot SFXMnn); tjtype 0 invoice items, 1 accounting items, 2 registration items
+create table bm_tjxm00 (tjtype integer, sfxm00 varchar(10), xmmc00 varchar(40), primary key (tjtype, sfxm00));
+-- 医生号源 (a doctor's schedule: slots offered per day and half day)
+create table sf_ysghhb (id0000 serial primary key, pbrq00 date not null, wb0000 varchar(4), ghqssj varchar(8), ghjssj varchar(8),
+  ghksbh integer references bm_bmbm00, ghysbh integer references bm_ygbm00, ghlbbh integer references bm_ghlbb0, yyid00 integer default 1,
+  ghxhs0 integer, wlyys0 integer, wlyymx varchar(100), ynblmx varchar(100));
+
+-- 门诊临床科室 and 医生 for the pickers
+create view vw_ys_mzlcks as select bmbh00, bmmc00, bh0000, pysm00, yyid00 from bm_bmbm00 where bmxz00 = '1' and sfyx00 = 'Y';
+create view vw_ys_ys0000 as select ygbh00, zwxm00, xkh000, pysm00, bmbh00 from bm_ygbm00 where sfyx00 = 'Y';
