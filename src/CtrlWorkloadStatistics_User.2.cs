@@ -9,19 +9,6 @@ using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
-using Com.Landenor.Common.Main.DataAcess;
-using Com.Landenor.Common.Main.Helper;
-using Com.Landenor.Common.Main.UserControl;
-using Com.Landenor.Common.Main.Model;
-using Com.Landenor.Common.Main;
-using Com.Landenor.Outpatient.ODataManage.Model;
-using Com.Landenor.Outpatient.ODataManage.Interface;
-using Com.Landenor.Common.Main.Log;
-using Medical.Log;
-using Com.Landenor.Outpatient.RegisterRegister.Model;
 using Medical;
 using Com.Obvivio.PubSystem.ResidentControl;
 
@@ -210,6 +197,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 				this.cbXskdks.TabIndex = 1;
 				this.cbXskdks.Text = "显示开单科室";
 				this.cbXskdks.CheckedChanged += new System.EventHandler(this.cbXskdks_CheckedChanged);
+				this.cbXskdks.CheckedChanged += new System.EventHandler(this.cbXskdks_CheckedChanged);
 				// 
 				// cbAybfzx
 				// 
@@ -253,6 +241,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 				this.cbAybfzx.TabIndex = 0;
 				this.cbAybfzx.TabStop = false;
 				this.cbAybfzx.Text = "费别";
+				this.cbAybfzx.CheckedChanged += new System.EventHandler(this.cbAybfzx_CheckedChanged);
 				this.cbAybfzx.CheckedChanged += new System.EventHandler(this.cbAybfzx_CheckedChanged);
 				// 
 				// tabCjfy

@@ -13,15 +13,11 @@ using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Handler;
 using System.Data.SqlClient;
 using System.Collections;
-using DevComponents.AdvTree;
-using Com.Obvivio.OutpatientEMR.Common.Domain;
-using Com.Obvivio.OutpatientEMR.Common.ReportPrint;
 
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 {
     public partial class CtrlWorkloadStatistics_User :Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        private System.ComponentModel.IContainer components = null;
         private SearchDoctorworkloadHandler handler = new SearchDoctorworkloadHandler();
         private Hashtable ht = new Hashtable();
         private Hashtable hash = new Hashtable();

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Service;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Common.DTO;
-using Com.Obvivio.OutpatientEMR.Common.DTO.ext;
-using Com.Obvivio.OutpatientEMR.Common.DTO.eis;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.DataGridViewTextFilter;//过滤类
 using Com.Obvivio.PubSystem.Common.Exceptions;

@@ -11,18 +11,9 @@ using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Service;
-using DevComponents.DotNetBar.SuperGrid.Columns;
 using Com.Obvivio.PubSystem.Common.Handler;
-using com.obvivio.his.services.outpatient.common;
-using com.obvivio.his.services.outpatient.register.impl;
-using com.obvivio.his.services.outpatient.workload.impl;
 using System.Data.SqlClient;
-using Com.Obvivio.PubSystem.Common.Base;
 using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.Common.Control;
-using Com.Obvivio.OutpatientEMR.Common.DictControl;
-using com.obvivio.his.services.outpatient.incomestatic.impl;
 using System.Threading;
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 {

@@ -458,7 +458,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             this.cbAkdys.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.cbAkdys.TabIndex = 1;
             this.cbAkdys.Text = "按开单医生";
-            this.cbAkdys.CheckedChanged += new System.EventHandler(this.cbSfxm_CheckedChanged);
+            this.cbAkdys.CheckedChanged += new System.EventHandler(this.cbAkdys_CheckedChanged);
             // 
             // groupPanel2
             // 

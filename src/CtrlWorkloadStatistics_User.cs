@@ -1,19 +1,12 @@
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.Server;
 using Com.Obvivio.OutpatientEMR.Entity;
-using Com.Obvivio.PubSystem.Ctrl;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Entity;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Common.Controls;
-using obvivio.excel;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.OutpatientEMR.ReadCardControl;
 using PubClass;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.db.util;
 using System.Data.SqlClient;
 
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics {

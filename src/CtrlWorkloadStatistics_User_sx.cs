@@ -2,22 +2,15 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using Com.Obvivio.PubSystem.Entity;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.DatabaseConnect.Connect;
-using Com.Obvivio.PubSystem.Common.ResidentMessage;
 using Com.Obvivio.OutpatientEMR.Common;
-using com.obvivio.his.entity.emr;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.frame.codec;
-using com.obvivio.his.entity;
 using Com.Obvivio.OutpatientEMR.DataGridViewTextFilter;
 using System.Net.Sockets;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMR.Entity.SYSUSERCONFIG;
 
 
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics

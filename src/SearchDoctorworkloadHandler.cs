@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.dom.statistic;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Windows.Forms;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
+using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.Common.Handler
 {
@@ -83,6 +84,134 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
             conditions["Ksrq00"] = beginDate;
             conditions["Jsrq00"] = endDate;
             return Select("OE_BACK_KSSRKF_00001", conditions);
+        }
+
+        /// <summary>院区：the campuses</summary>
+        public static ArrayList GetYyxxList()
+        {
+            return Select("OE_BACK_YYXX00_00001", new Hashtable());
+        }
+
+        /// <summary>
+        /// 挂号统计：registrations counted per day, department, doctor, category and diagnosis as the 1/0 flags say,
+        /// of the doctor (flag "1"), the department (flag "2", id) or the whole hospital (flag "3")
+        /// </summary>
+        public static ArrayList GetGhTjList(string flag, int? lbbh00, string beginDate, string endDate, int id, int mrmx, int ghks, int jzys,
+            int ghlb, int zyzd, string sffycxtj, string yyid00, string jbmc00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Flag00"] = flag;
+            conditions["Lbbh00"] = lbbh00;
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Id0000"] = id;
+            conditions["Mrmx00"] = mrmx;
+            conditions["Ghks00"] = ghks;
+            conditions["Jzys00"] = jzys;
+            conditions["Ghlb00"] = ghlb;
+            conditions["Zyzd00"] = zyzd;
+            conditions["Sffycxtj"] = sffycxtj;
+            conditions["Yyid00"] = yyid00;
+            conditions["Jbmc00"] = jbmc00 ?? "";
+            return Select("OE_BACK_GHTJ00_00001", conditions);
+        }
+
+        /// <summary>挂号明细：the registrations behind one count of GetGhTjList</summary>
+        public static ArrayList GetGhDetailList(Vw_sf_ghlsxxExtDTO dto)
+        {
+            return Select("OE_BACK_GHTJ00_00002", dto);
+        }
+
+        /// <summary>
+        /// 接诊明细：the visits of the days, of the department (byDept 1) or the doctor (byDept 0) id (0: all), returned
+        /// registrations too when withReturned is 1, with the diagnosis and the onset dates where given
+        /// </summary>
+        public static ArrayList GetJzmxTjList(int byDept, int withReturned, string yyid00, int id, string beginDate, string endDate,
+            string jbmc00, string onsetFrom, string onsetTo)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Byks00"] = byDept;
+            conditions["Hth000"] = withReturned;
+            conditions["Yyid00"] = yyid00;
+            conditions["Id0000"] = id;
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Jbmc00"] = jbmc00 ?? "";
+            conditions["Fbrqks"] = onsetFrom;
+            conditions["Fbrqjs"] = onsetTo;
+            return Select("OE_BACK_JZMX00_00001", conditions);
+        }
+
+        /// <summary>费用明细：the fee lines of a visit (registration id) or a bill (bill number), of the department id when byDept is 1</summary>
+        public static ArrayList GetSffymxList(int byDept, int id, int ghidOrBill, string sffycxtj, string yyid00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Byks00"] = byDept;
+            conditions["Id0000"] = id;
+            conditions["Djid00"] = ghidOrBill;
+            conditions["Sffycxtj"] = sffycxtj;
+            conditions["Yyid00"] = yyid00;
+            return Select("OE_BACK_SFFYMX_00001", conditions);
+        }
+
+        /// <summary>病人费用：the patients' bills of the department between two days</summary>
+        public static ArrayList GetBrfymxList(string beginDate, string endDate, int ksbh00, string sffycxtj, int? yyid00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Ksbh00"] = ksbh00;
+            conditions["Sffycxtj"] = sffycxtj;
+            conditions["Yyid00"] = yyid00 == null ? null : yyid00.ToString();
+            return Select("OE_BACK_BRFYMX_00001", conditions);
+        }
+
+        /// <summary>次均费用：visits, fees and drug fees per visit of the doctor (ysbh00) or the department (ksbh00), 0 for all</summary>
+        public static ArrayList GetYysftjList(string beginDate, string endDate, int tjlx00, int ysbh00, string tjfs00, int ksbh00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Tjlx00"] = tjlx00;
+            conditions["Ysbh00"] = ysbh00;
+            conditions["Tjfs00"] = tjfs00;
+            conditions["Ksbh00"] = ksbh00;
+            return Select("OE_BACK_YYSFTJ_00001", conditions);
+        }
+
+        /// <summary>
+        /// 收费项目统计：the fee lines of the doctor (type 0) or the department (type 1; id null: all) summed per charge item
+        /// (byItem 0) or invoice item, by ordering (byOrdering 0) or executing doctor and department, per day (daily 1);
+        /// for a doctor the last row carries the drug and treatment fees and the visits
+        /// </summary>
+        public static ArrayList GetSfxmTjList(int type, int byItem, int byOrdering, int daily, int showDept, int showDoctor,
+            string beginDate, string endDate, int? id, string sffycxtj, string yyid00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Type00"] = type;
+            conditions["Byxm00"] = byItem;
+            conditions["Bykd00"] = byOrdering;
+            conditions["Mrmx00"] = daily;
+            conditions["Xsks00"] = showDept;
+            conditions["Xsys00"] = showDoctor;
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Id0000"] = id;
+            conditions["Sffycxtj"] = sffycxtj;
+            conditions["Yyid00"] = yyid00;
+            return Select("OE_BACK_SFXMTJ_00001", conditions);
+        }
+
+        /// <summary>检查费明细：the 检查费 lines of the doctor (by ordering when byExecuting is 0) in the department between two days</summary>
+        public static ArrayList GetJcfymxList(int byExecuting, int ksbh00, int ysbh00, string beginDate, string endDate)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Byzx00"] = byExecuting;
+            conditions["Ksbh00"] = ksbh00;
+            conditions["Ysbh00"] = ysbh00;
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            return Select("OE_BACK_JCFYMX_00001", conditions);
         }
     }
 }

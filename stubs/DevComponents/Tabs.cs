@@ -124,7 +124,7 @@ namespace DevComponents.DotNetBar
             set { SelectedTabIndex = Tabs.IndexOf(value); }
         }
 
-        protected override IList<string> TabTexts() { return Tabs.ConvertAll(t => t.Text); }
+        protected override IList<string> TabTexts() { return Tabs == null ? new List<string>() : Tabs.ConvertAll(t => t.Text); }
         protected override IList<bool> TabVisibles() { return Tabs.ConvertAll(t => t.Visible); }
         protected override Control PanelAt(int index) { return Tabs[index].AttachedControl; }
         protected override void OnSelectedTabChanged() { SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs()); }
@@ -183,7 +183,7 @@ namespace DevComponents.DotNetBar
             set { SelectedTabIndex = Tabs.IndexOf(value); }
         }
 
-        protected override IList<string> TabTexts() { return Tabs.ConvertAll(t => t.Text); }
+        protected override IList<string> TabTexts() { return Tabs == null ? new List<string>() : Tabs.ConvertAll(t => t.Text); }
         protected override IList<bool> TabVisibles() { return Tabs.ConvertAll(t => t.Visible); }
         protected override Control PanelAt(int index) { SuperTabItem item = Tabs[index] as SuperTabItem; return item == null ? null : item.AttachedControl; }
         protected override void OnSelectedTabChanged() { SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs()); }

@@ -248,6 +248,10 @@ namespace com.obvivio.his.model.emr.ext
         public string Zfbl00 { get; set; }
         public double? Jzje00 { get; set; }
         public string Djh000 { get; set; }
+        public string Mzh000 { get; set; }
+        public string Xm0000 { get; set; }
+        public string Fbmc00 { get; set; }
+        public string Czyxm0 { get; set; }
         public string Zxrq00 { get; set; }
         public string Zxsj00 { get; set; }
         public string Zxksmc { get; set; }
@@ -258,5 +262,121 @@ namespace com.obvivio.his.model.emr.ext
         public string Ypbl00 { get; set; }
         public string Yppjfy { get; set; }
         public string Pjfy00 { get; set; }
+    }
+
+    /// <summary>挂号 (a registration, or a count of them): conditions and one row of the registration statistics and lists.</summary>
+    public class Vw_sf_ghlsxxExtDTO
+    {
+        public string StartDateStr { get; set; }
+        public string EndDateStr { get; set; }
+        public string Sffycxtj { get; set; }
+        public int Ghks00 { get; set; }
+        public int Ghlb00 { get; set; }
+        public int Jzys00 { get; set; }
+        public long? Ghid00 { get; set; }
+        public string Ghrq00 { get; set; }
+        public string Ghh000 { get; set; }
+        public string Bmmc00 { get; set; }
+        public string Zwxm00 { get; set; }
+        public string Lbmc00 { get; set; }
+        public string Jbmc00 { get; set; }
+        public int? Ghcs00 { get; set; }
+        public string Jzksmc { get; set; }
+        public string Jzysxm { get; set; }
+        public string Ghksmc { get; set; }
+        public string Ghyxm0 { get; set; }
+        public string Xm0000 { get; set; }
+        public string Xb0000 { get; set; }
+        public string Brnl00 { get; set; }
+        public string Fbmc00 { get; set; }
+        public string Sfcz00 { get; set; }
+        public string Yqbgbz { get; set; }
+        public string Zdrq00 { get; set; }
+        public string Fbrq00 { get; set; }
+        public string Brjtdz { get; set; }
+        public string Brdh00 { get; set; }
+        public string Jzrq00 { get; set; }
+        public string Brzy00 { get; set; }
+    }
+
+    /// <summary>次均费用 (average cost per visit) of a department or doctor, with its year-on-year and month-on-month changes.</summary>
+    public class Bm_cjfytjExtDTO
+    {
+        public string Ks0000 { get; set; }
+        public string Ysxm00 { get; set; }
+        public string Fkfs00 { get; set; }
+        public int? Ghs000 { get; set; }
+        public double? Zfy000 { get; set; }
+        public double? Cjfy00 { get; set; }
+        public double? Yf0000 { get; set; }
+        public double? Cjyf00 { get; set; }
+        public double? Yb0000 { get; set; }
+        public string Ghtb00 { get; set; }
+        public string Fytb00 { get; set; }
+        public string Cjfytb { get; set; }
+        public string Ghhb00 { get; set; }
+        public string Fyhb00 { get; set; }
+        public string Cjfyhb { get; set; }
+        public double? Gfyf00 { get; set; }
+        public string Bhgfyzb { get; set; }
+        public string Xycyyzb { get; set; }
+        public string HZB000 { get; set; }
+    }
+
+    public class Vw_bm_gzjlmxExtDTO
+    {
+        public string Fromedate { get; set; }
+        public string Todate { get; set; }
+        public int Bmbh00 { get; set; }
+    }
+
+    /// <summary>门诊医生工作量 (a doctor's outpatient workload): conditions and one row (or one day of the inpatient workload).</summary>
+    public class Ys_mzysgzljl_tmpExtDTO
+    {
+        public int Ys0000 { get; set; }
+        public int Kdksbh { get; set; }
+        public string Tjrqstar { get; set; }
+        public string Tjrqend { get; set; }
+        public string Ksmc00 { get; set; }
+        public string Ysxm00 { get; set; }
+        public int? Ghzs00 { get; set; }
+        public int? Zcfs00 { get; set; }
+        public int? Byzjs0 { get; set; }
+        public int? Zycfs0 { get; set; }
+        public int? KJYWS0 { get; set; }
+        public double? Gzljl0 { get; set; }
+        public double? GZLJL1 { get; set; }
+        public double? Gzljl2 { get; set; }
+        public string Tjrq00 { get; set; }
+    }
+
+    /// <summary>收治病人 (patients admitted): conditions and one doctor's counts.</summary>
+    public class Ys_brzysqExtDTO
+    {
+        public int Ysgzh0 { get; set; }
+        public int Ksh000 { get; set; }
+        public string Fromdate { get; set; }
+        public string Todate { get; set; }
+        public string Zwxm00 { get; set; }
+        public string Ksmc00 { get; set; }
+        public long? Brcount { get; set; }
+        public long? Rycount { get; set; }
+    }
+
+    /// <summary>收入分类 (income by item category): conditions and one item's figures.</summary>
+    public class Bm_yysrtj_mzdzblExtDTO
+    {
+        public int Ys0000 { get; set; }
+        public int Ks0000 { get; set; }
+        public string Fromdate { get; set; }
+        public string Enddate { get; set; }
+        public int Kdtj00 { get; set; }
+        public string Lbmc00 { get; set; }
+        public string Xmmc00 { get; set; }
+        public string Xmgg00 { get; set; }
+        public double? Xmdj00 { get; set; }
+        public double? Xmsl00 { get; set; }
+        public string Xmdw00 { get; set; }
+        public double? Xmje00 { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 // Each query computes its figures from the detail tables of stubs/db/schema.sql; parameters are the request's properties.
 using System;
 using System.Collections.Generic;
+using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 
@@ -104,6 +105,105 @@ from sf_ysghhb h left join bm_ygbm00 y on y.ygbh00 = h.ghysbh left join bm_bmbm0
 where h.pbrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and (@Ghksbh = 0 or h.ghksbh = @Ghksbh)
   and (@Ghysbh = 0 or h.ghysbh = @Ghysbh) and (@Ghlbbh = 0 or h.ghlbbh = @Ghlbbh) and (@Yyid01 is null or h.yyid00::text = @Yyid01)
 order by h.pbrq00, h.ghqssj, h.ghksbh, h.ghysbh");
+            // StatisticsHandler.GetYyxxList: the campuses.
+            Add("OE_BACK_YYXX00_00001", typeof(Xt_yyxx00DTO), "select yyid00::text as yyid00, yyjc00 from xt_yyxx00 where flag00 = '1' order by yyid00");
+            // StatisticsHandler.GetGhTjList: registrations (not returned) counted per day, department, doctor, category and
+            // diagnosis as the 1/0 flags say, of the doctor (Flag00 "1"), the department ("2") or all ("3").
+            Add("OE_BACK_GHTJ00_00001", typeof(Vw_sf_ghlsxxExtDTO), @"select case when @Mrmx00 = 1 then to_char(r.ghrq00, 'YYYYMMDD') end as ghrq00,
+  case when @Ghks00 = 1 then r.ghks00 end as ghks00, case when @Ghks00 = 1 then b.bmmc00 end as bmmc00,
+  case when @Jzys00 = 1 then r.jzys00 end as jzys00, case when @Jzys00 = 1 then y.zwxm00 end as zwxm00,
+  case when @Ghlb00 = 1 then r.ghlb00 end as ghlb00, case when @Ghlb00 = 1 then l.lbmc00 end as lbmc00,
+  case when @Zyzd00 = 1 then coalesce(r.jbmc00, '') end as jbmc00, count(*) as ghcs00
+from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00 left join bm_ghlbb0 l on l.lbbh00 = r.ghlb00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
+  and (@Flag00 = '3' or (@Flag00 = '1' and r.jzys00 = @Id0000) or (@Flag00 = '2' and r.ghks00 = @Id0000))
+  and (@Lbbh00 is null or r.ghlb00 = cast(@Lbbh00 as integer)) and (@Yyid00 is null or r.yyid00::text = @Yyid00)
+  and (@Jbmc00 = '' or r.jbmc00 like '%' || @Jbmc00 || '%')
+group by 1, 2, 3, 4, 5, 6, 7, 8 order by 1, 2, 4, 6, 8");
+            // StatisticsHandler.GetGhDetailList: the registrations behind one count (0 or null: not a condition).
+            Add("OE_BACK_GHTJ00_00002", typeof(Vw_sf_ghlsxxExtDTO), @"select r.ghid00, to_char(r.ghrq00, 'YYYY-MM-DD') as ghrq00, r.ghh000, r.xm0000,
+  b.bmmc00 as ghksmc, y.zwxm00 as jzysxm, l.lbmc00, r.jbmc00
+from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00 left join bm_ghlbb0 l on l.lbbh00 = r.ghlb00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@StartDateStr, 'YYYYMMDD') and to_date(@EndDateStr, 'YYYYMMDD')
+  and (@Ghks00 = 0 or r.ghks00 = @Ghks00) and (@Ghlb00 = 0 or r.ghlb00 = @Ghlb00) and (@Jzys00 = 0 or r.jzys00 = @Jzys00)
+  and (@Jbmc00 is null or coalesce(r.jbmc00, '') = @Jbmc00)
+order by r.ghrq00, r.ghh000");
+            // StatisticsHandler.GetJzmxTjList: the visits of the days, of a department (Byks00 1; Id0000 0: all) or a doctor.
+            Add("OE_BACK_JZMX00_00001", typeof(Vw_sf_ghlsxxExtDTO), @"select r.ghid00, to_char(r.ghrq00, 'YYYY-MM-DD') as ghrq00, l.lbmc00, r.ghh000,
+  jk.bmmc00 as jzksmc, y.zwxm00 as jzysxm, r.xm0000, r.xb0000, r.brnl00, r.fbmc00, r.sfcz00, r.jbmc00, r.yqbgbz,
+  to_char(r.zdrq00, 'YYYY-MM-DD') as zdrq00, to_char(r.fbrq00, 'YYYY-MM-DD') as fbrq00, r.brjtdz, r.brdh00, to_char(r.jzrq00, 'YYYY-MM-DD') as jzrq00,
+  b.bmmc00 as ghksmc, y.zwxm00 as ghyxm0, r.brzy00
+from sf_ghxx00 r left join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_bmbm00 jk on jk.bmbh00 = r.jzks00
+  left join bm_ygbm00 y on y.ygbh00 = r.jzys00 left join bm_ghlbb0 l on l.lbbh00 = r.ghlb00
+where r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and (@Hth000 = 1 or r.thbz00 = 'N')
+  and ((@Byks00 = 1 and (@Id0000 = 0 or r.ghks00 = @Id0000)) or (@Byks00 = 0 and r.jzys00 = @Id0000))
+  and (@Yyid00 is null or r.yyid00::text = @Yyid00) and (@Jbmc00 = '' or r.jbmc00 like '%' || @Jbmc00 || '%')
+  and (@Fbrqks is null or r.fbrq00 between to_date(@Fbrqks, 'YYYYMMDD') and to_date(@Fbrqjs, 'YYYYMMDD'))
+order by r.ghrq00, r.ghid00");
+            // StatisticsHandler.GetSffymxList: the fee lines of a visit (registration id) or a bill (bill number).
+            Add("OE_BACK_SFFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select f.xmmc00, f.xmmc00 as xmmmcnew, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00,
+  kk.bmmc00 as kdksmc, ky.zwxm00 as kdysxm, f.zfbl00, f.jzje00, f.djh000, to_char(f.zxrq00, 'YYYY-MM-DD') as zxrq00, f.zxsj00,
+  zk.bmmc00 as zxksmc, zy.zwxm00 as zxysxm, to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.czsj00
+from sf_fymx00 f left join bm_bmbm00 kk on kk.bmbh00 = f.kdks00 left join bm_ygbm00 ky on ky.ygbh00 = f.kdys00
+  left join bm_bmbm00 zk on zk.bmbh00 = f.zxks00 left join bm_ygbm00 zy on zy.ygbh00 = f.zxys00
+where (f.ghid00 = @Djid00 or f.djh000 = @Djid00::text) and (@Byks00 = 0 or @Id0000 = 0 or f.kdks00 = @Id0000)
+  and (@Yyid00 is null or f.yyid00::text = @Yyid00)
+order by f.id0000");
+            // StatisticsHandler.GetBrfymxList: the bills of the department's patients between two days.
+            Add("OE_BACK_BRFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select f.djh000, r.ghh000 as mzh000, r.xm0000, r.fbmc00, sum(f.hjje00) as hjje00,
+  to_char(min(f.czrq00), 'YYYY-MM-DD') as czrq00, min(f.czsj00) as czsj00, c.zwxm00 as czyxm0, b.bmmc00
+from sf_fymx00 f join sf_ghxx00 r on r.ghid00 = f.ghid00 left join bm_ygbm00 c on c.ygbh00 = f.czy000 left join bm_bmbm00 b on b.bmbh00 = f.kdks00
+where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and f.kdks00 = @Ksbh00
+  and (@Yyid00 is null or f.yyid00::text = @Yyid00)
+group by f.djh000, r.ghh000, r.xm0000, r.fbmc00, c.zwxm00, b.bmmc00 order by f.djh000");
+            // StatisticsHandler.GetYysftjList: per department, doctor and fee category (费别) the visits (not returned), their
+            // fees and drug fees (药品) per visit, the drug share (药比) and the consumables (材料) share.
+            Add("OE_BACK_YYSFTJ_00001", typeof(Bm_cjfytjExtDTO), @"select b.bmmc00 as ks0000, y.zwxm00 as ysxm00, r.fbmc00 as fkfs00, count(*) as ghs000,
+  coalesce(sum(t.zfy), 0) as zfy000, round(coalesce(sum(t.zfy), 0) / count(*), 2) as cjfy00, coalesce(sum(t.yf), 0) as yf0000,
+  round(coalesce(sum(t.yf), 0) / count(*), 2) as cjyf00,
+  case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.yf), 0) / sum(t.zfy), 2) end as yb0000,
+  case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.hc), 0) / sum(t.zfy), 2) || '%' end as hzb000
+from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00
+  left join (select ghid00, sum(hjje00) as zfy, sum(hjje00) filter (where xmlb00 = '药品') as yf,
+    sum(hjje00) filter (where xmlb00 = '材料') as hc from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
+  and (@Ysbh00 = 0 or r.jzys00 = @Ysbh00) and (@Ksbh00 = 0 or r.ghks00 = @Ksbh00)
+group by b.bmbh00, b.bmmc00, y.ygbh00, y.zwxm00, r.fbmc00 order by b.bmbh00, y.ygbh00, r.fbmc00");
+            // StatisticsHandler.GetSfxmTjList: the fee lines of the doctor (Type00 0) or department (1) by ordering (Bykd00 0)
+            // or executing doctor and department, summed per charge item (Byxm00 0) or invoice item, per day (Mrmx00 1),
+            // department (Xsks00 1) and doctor (Xsys00 1); for a doctor a last row carries drug and treatment fees and visits.
+            Add("OE_BACK_SFXMTJ_00001", typeof(Sf_fymx00ExtDTO), @"with sel as (
+  select f.*, case when @Bykd00 = 0 then f.kdks00 else f.zxks00 end as ks, case when @Bykd00 = 0 then f.kdys00 else f.zxys00 end as ys, t.xmmc00 as fpmc
+  from sf_fymx00 f left join bm_tjxm00 t on t.tjtype = 0 and t.sfxm00 = 'SFXM' || lpad(f.fpxm00::text, 2, '0')
+  where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and (@Yyid00 is null or f.yyid00::text = @Yyid00)
+    and ((@Type00 = 0 and case when @Bykd00 = 0 then f.kdys00 else f.zxys00 end = cast(@Id0000 as integer))
+      or (@Type00 = 1 and (@Id0000 is null or case when @Bykd00 = 0 then f.kdks00 else f.zxks00 end = cast(@Id0000 as integer)))))
+select * from (
+  select 0 as sortkey, case when @Mrmx00 = 1 then to_char(sel.czrq00, 'YYYYMMDD') end as czrq00, case when @Xsks00 = 1 then sel.ks end::text as ks0000,
+    case when @Xsks00 = 1 then b.bmmc00 end as bmmc00, case when @Xsys00 = 1 then y.zwxm00 end as zwxm00, sel.fpmc as fpxm00,
+    case when @Byxm00 = 0 then sel.xmmc00 else sel.fpmc end as xmmc00, case when @Byxm00 = 0 then sel.xmdj00 end as xmdj00, sum(sel.xmsl00) as xmsl00,
+    case when @Byxm00 = 0 then sel.xmdw00 end as xmdw00, case when @Byxm00 = 0 then sel.gjbm00 end as gjbm00,
+    case when @Byxm00 = 0 then sel.xmgg00 end as xmgg00, sum(sel.hjje00) as hjje00,
+    null::numeric as ypfy00, null::numeric as zlfy00, null::text as ypbl00, null::text as yppjfy, null::text as pjfy00, null::bigint as ghs000,
+    min(sel.fpxm00) as slot
+  from sel left join bm_bmbm00 b on b.bmbh00 = sel.ks left join bm_ygbm00 y on y.ygbh00 = sel.ys
+  group by 2, 3, 4, 5, 6, 7, 8, 10, 11, 12
+  union all
+  select 1, null, null, null, null, null, null, null, null, null, null, null, null, s.yp, s.zl,
+    case when s.yp + s.zl > 0 then round(100 * s.yp / (s.yp + s.zl), 2) || '%' end,
+    case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null
+  from (select coalesce(sum(hjje00) filter (where xmlb00 = '药品'), 0) as yp, coalesce(sum(hjje00) filter (where xmlb00 is distinct from '药品'), 0) as zl, count(*) as c from sel) s,
+    (select count(*) as n from sf_ghxx00 r where r.thbz00 = 'N' and r.jzys00 = cast(@Id0000 as integer)
+      and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')) g
+  where @Type00 = 0 and s.c > 0) x
+order by sortkey, czrq00, ks0000, zwxm00, slot, xmmc00");
+            // StatisticsHandler.GetJcfymxList: the 检查费 (invoice item) lines of the doctor, by ordering (Byzx00 0) or executing.
+            Add("OE_BACK_JCFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.xmmc00, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00
+from sf_fymx00 f join bm_tjxm00 t on t.tjtype = 0 and t.sfxm00 = 'SFXM' || lpad(f.fpxm00::text, 2, '0') and t.xmmc00 = '检查费'
+where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
+  and case when @Byzx00 = 0 then f.kdys00 else f.zxys00 end = @Ysbh00
+  and (@Ksbh00 = 0 or case when @Byzx00 = 0 then f.kdks00 else f.zxks00 end = @Ksbh00)
+order by f.czrq00, f.id0000");
         }
     }
 }

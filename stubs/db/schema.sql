@@ -40,3 +40,12 @@ create table sf_ysghhb (id0000 serial primary key, pbrq00 date not null, wb0000 
 -- 门诊临床科室 and 医生 for the pickers
 create view vw_ys_mzlcks as select bmbh00, bmmc00, bh0000, pysm00, yyid00 from bm_bmbm00 where bmxz00 = '1' and sfyx00 = 'Y';
 create view vw_ys_ys0000 as select ygbh00, zwxm00, xkh000, pysm00, bmbh00 from bm_ygbm00 where sfyx00 = 'Y';
+
+-- 诊断 (diagnoses, ICD) and the two diagnosis pickers
+create table xt_icd900 (icdbm0 varchar(20) primary key, jbmc00 varchar(100) not null, pysm00 varchar(40));
+create view vw_xt_icd900 as select icdbm0, jbmc00, jbmc00 as zdmc00, pysm00 from xt_icd900;
+create view vw_ys_jbzdzd as select icdbm0, jbmc00, jbmc00 as zdmc00, pysm00 from xt_icd900;
+-- 医技业务 (medical-technical orders; KDRQ00 the ordering day as yyyymmdd), read by the given SQL of 收费项目
+create table yj_yw0000 (id0000 serial primary key, kdrq00 integer, kdys00 integer, zlxmid integer, xmzk00 numeric(6,2));
+-- 医生收入统计 run ids
+create sequence sq_bm_yysftj_id0000;
