@@ -435,6 +435,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
            
             // A new sequence value is taken for every query and passed as AdInid00.
             lv_TJLSSJ_TEMP00 = CommonHandler.getSeqValue("SQ_BM_YYSFTJ_ID0000");
+            lv_id = lv_TJLSSJ_TEMP00;
             Bm_yysftjExtDTO dto = new Bm_yysftjExtDTO();
             // Flag "1", "2" and "3" map to Ystjorkstj 0, 1 and 2.
             dto.Ystjorkstj = Convert.ToInt32(Flag) - 1;

@@ -204,6 +204,59 @@ where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMM
   and case when @Byzx00 = 0 then f.kdys00 else f.zxys00 end = @Ysbh00
   and (@Ksbh00 = 0 or case when @Byzx00 = 0 then f.kdks00 else f.zxks00 end = @Ksbh00)
 order by f.czrq00, f.id0000");
+            // DoctorIncomeStaticHandler.searchYssrtjList: per visit and department the fee lines of the time range, by ordering
+            // (CfysOrzxys 0) or executing doctor and department, of the doctor (Ystjorkstj 0), department (1) or all (2), all,
+            // settled or unsettled (AdSfjs00 0, 1, 2), summed per invoice-item (AsTjlb00 "0") or accounting-item slot SFXMnn;
+            // SFXM98 is the registration day (yyyymmdd), ZWXM00 the patient.
+            Add("OE_BACK_YSSRTJ00_00002", typeof(Bm_yysftjExtDTO), @"select f.ghid00, min(f.xm0000) as zwxm00, min(f.brdh00) as brlxdh, min(f.ghh000) as ghh000,
+  to_char(min(f.ghrq00), 'YYYYMMDD')::numeric as sfxm98, b.bmbh00, b.bmmc00, sum(f.hjje00) as xmhj00" + Slots("f.slot", "f.hjje00", 80) + @"
+from (select f.*, r.xm0000, r.brdh00, r.ghh000, r.ghrq00, case when @CfysOrzxys = 0 then f.kdks00 else f.zxks00 end as ks,
+    case when @CfysOrzxys = 0 then f.kdys00 else f.zxys00 end as ys, case when @AsTjlb00 = '0' then f.fpxm00 else f.hsxm00 end as slot
+  from sf_fymx00 f join sf_ghxx00 r on r.ghid00 = f.ghid00
+  where f.czrq00 + coalesce(f.czsj00, '00:00:00')::time between to_timestamp(@FromDate || ' ' || @FromTime, 'YYYYMMDD HH24:MI:SS')::timestamp
+      and to_timestamp(@ToDate || ' ' || @ToTime, 'YYYYMMDD HH24:MI:SS')::timestamp
+    and (@AdSfjs00 = 0 or (@AdSfjs00 = 1 and f.sfjs00 = 'Y') or (@AdSfjs00 = 2 and f.sfjs00 = 'N'))
+    and (@Yyid00 is null or f.yyid00::text = @Yyid00)) f
+  left join bm_bmbm00 b on b.bmbh00 = f.ks
+where (@Ystjorkstj = 0 and f.ys = @Jzys00) or (@Ystjorkstj = 1 and f.ks = @Ksbh00) or @Ystjorkstj = 2
+group by f.ghid00, b.bmbh00, b.bmmc00 order by min(f.ghrq00), f.ghid00, b.bmbh00");
+            // DoctorIncomeStaticHandler.searchYssrtjDetailList: the fee lines behind one cell of searchYssrtjList.
+            Add("OE_BACK_YSSRTJ00_00003", typeof(Sf_fymx00ExtDTO), @"select to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.xmmc00, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00
+from sf_fymx00 f
+where f.ghid00 = @Ghid00 and (case when @Pjorhs = 0 then f.fpxm00 else f.hsxm00 end) = cast(@Bh0000 as integer)
+  and f.czrq00 + coalesce(f.czsj00, '00:00:00')::time between to_timestamp(@StartDateStr || ' ' || @Starttime, 'YYYYMMDD HH24:MI:SS')::timestamp
+      and to_timestamp(@EndDateStr || ' ' || @Endtime, 'YYYYMMDD HH24:MI:SS')::timestamp
+  and (@Ystjorkstj = 2 or (@Ystjorkstj = 0 and (case when @TjType = 0 then f.kdys00 else f.zxys00 end) = @Jzys00)
+    or (@Ystjorkstj = 1 and (case when @TjType = 0 then f.kdks00 else f.zxks00 end) = @Jzks00))
+order by f.czrq00, f.id0000");
+            // SearchDoctorworkloadHandler.GetMzgzlcx: per department and doctor the prescriptions of the days, the TCM (中药),
+            // in-house preparation and antibiotic ones and their shares (%), and the doctor's registrations.
+            Add("OE_BACK_YSGZLCX_00003", typeof(Ys_mzysgzljl_tmpExtDTO), @"select b.bmmc00 as ksmc00, y.zwxm00 as ysxm00,
+  (select count(*) from sf_ghxx00 r where r.jzys00 = c.kdys00 and r.ghks00 = c.kdks00 and r.thbz00 = 'N'
+    and r.ghrq00 between to_date(@Tjrqstar, 'YYYYMMDD') and to_date(@Tjrqend, 'YYYYMMDD')) as ghzs00,
+  count(*) as zcfs00, count(*) filter (where c.byzj00 = 'Y') as byzjs0, count(*) filter (where c.cflx00 = '中药') as zycfs0,
+  round(100.0 * count(*) filter (where c.cflx00 = '中药') / count(*), 2) as gzljl0, count(*) filter (where c.kjyw00 = 'Y') as kjyws0,
+  round(100.0 * count(*) filter (where c.kjyw00 = 'Y') / count(*), 2) as gzljl1
+from cf_cfxx00 c join bm_bmbm00 b on b.bmbh00 = c.kdks00 join bm_ygbm00 y on y.ygbh00 = c.kdys00
+where c.kfrq00 between to_date(@Tjrqstar, 'YYYYMMDD') and to_date(@Tjrqend, 'YYYYMMDD') and (@Ys0000 = 0 or c.kdys00 = @Ys0000)
+  and (@Kdksbh = 0 or c.kdks00 = @Kdksbh)
+group by c.kdks00, b.bmmc00, c.kdys00, y.zwxm00 order by c.kdks00, c.kdys00");
+            // SearchDoctorworkloadHandler.GetSzbrtj: per doctor the admissions requested between two days and those admitted.
+            Add("OE_BACK_YSGZLCX_00005", typeof(Ys_brzysqExtDTO), @"select y.zwxm00, b.bmmc00 as ksmc00, count(*) as brcount, count(*) filter (where z.ryzt00 = 'Y') as rycount
+from zy_zysq00 z join bm_ygbm00 y on y.ygbh00 = z.ysgzh0 join bm_bmbm00 b on b.bmbh00 = z.ksh000
+where z.sqrq00 between to_date(@Fromdate, 'YYYYMMDD') and to_date(@Todate, 'YYYYMMDD') and (@Ysgzh0 = 0 or z.ysgzh0 = @Ysgzh0)
+  and (@Ksh000 = 0 or z.ksh000 = @Ksh000)
+group by z.ksh000, b.bmmc00, z.ysgzh0, y.zwxm00 order by z.ksh000, z.ysgzh0");
+            // SearchDoctorworkloadHandler.GetsfxmtjWithFp: the fee lines of the days by ordering (Kdtj00 1) or executing doctor and
+            // department, per item within each invoice item (类别), with a 小计 row per invoice item and a 合计 row (in XMDW00).
+            Add("OE_BACK_FPXMTJ_00004", typeof(Bm_yysrtj_mzdzblExtDTO), @"select t.xmmc00 as lbmc00, f.xmmc00, f.xmgg00, f.xmdj00, sum(f.xmsl00) as xmsl00,
+  case when grouping(t.xmmc00) = 1 then '合计:' when grouping(f.xmmc00) = 1 then '小计:' else f.xmdw00 end as xmdw00, sum(f.hjje00) as xmje00
+from sf_fymx00 f left join bm_tjxm00 t on t.tjtype = 0 and t.sfxm00 = 'SFXM' || lpad(f.fpxm00::text, 2, '0')
+where f.czrq00 between to_date(@Fromdate, 'YYYYMMDD') and to_date(@Enddate, 'YYYYMMDD')
+  and (@Ys0000 = 0 or (case when @Kdtj00 = 1 then f.kdys00 else f.zxys00 end) = @Ys0000)
+  and (@Ks0000 = 0 or (case when @Kdtj00 = 1 then f.kdks00 else f.zxks00 end) = @Ks0000)
+group by grouping sets ((f.fpxm00, t.xmmc00, f.xmmc00, f.xmgg00, f.xmdj00, f.xmdw00), (f.fpxm00, t.xmmc00), ())
+order by grouping(t.xmmc00), f.fpxm00, grouping(f.xmmc00), f.xmmc00");
         }
     }
 }

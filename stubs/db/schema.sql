@@ -49,3 +49,9 @@ create view vw_ys_jbzdzd as select icdbm0, jbmc00, jbmc00 as zdmc00, pysm00 from
 create table yj_yw0000 (id0000 serial primary key, kdrq00 integer, kdys00 integer, zlxmid integer, xmzk00 numeric(6,2));
 -- 医生收入统计 run ids
 create sequence sq_bm_yysftj_id0000;
+-- 处方 (prescriptions): cflx00 '西药' or '中药'; byzj00 'Y' for an in-house preparation; kjyw00 'Y' when it holds an antibiotic
+create table cf_cfxx00 (cfid00 serial primary key, ghid00 integer references sf_ghxx00, kfrq00 date not null, kdks00 integer references bm_bmbm00,
+  kdys00 integer references bm_ygbm00, cflx00 varchar(10), byzj00 char(1) default 'N', kjyw00 char(1) default 'N');
+-- 住院申请 (admissions requested by outpatient doctors); ryzt00 'Y' once the patient was admitted
+create table zy_zysq00 (sqid00 serial primary key, ghid00 integer references sf_ghxx00, sqrq00 date not null, ysgzh0 integer references bm_ygbm00,
+  ksh000 integer references bm_bmbm00, ryzt00 char(1) default 'N');
