@@ -5,23 +5,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Tree;
-using DevComponents.Tree.Design;
-using Com.Obvivio.PubSystem.Common.Info;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.TreatmentRoom;
 using Com.Obvivio.PubSystem.ResidentControl;
-using com.obvivio.common.entity;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.OutpatientEMR.WorkloadStatistics.WorkloadStatisticsSQL;
-using Com.Obvivio.PubSystem.Common.Dictionary;
-using Com.Obvivio.PubSystem.Data;
 using Com.Obvivio.OutpatientEMR.Common;
-using OutpatientEMR_Common.Util;
-using Com.Obvivio.PubSystem.Common.Exceptions.ResidentControlException;
-using ComOperationRegime;
-using Com.Obvivio.OutpatientEMR.Common.Dictionary;
 
 
 #endregion

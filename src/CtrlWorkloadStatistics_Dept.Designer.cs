@@ -1,7 +1,4 @@
-using Common.Dal;
 using System.Data.SqlClient;
-using Common.Tool;
-using Common.UI.Reports;
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 {
     partial class CtrlWorkloadStatistics_Dept

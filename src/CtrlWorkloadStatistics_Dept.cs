@@ -5,21 +5,14 @@ using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.model.syssetting.dto;
-using com.obvivio.his.model.syssetting.ext;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.ReadCardControl.Client;
-using Com.Obvivio.PubSystem.IResidentControl;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.Common.Util;
-using com.obvivio.his.model.emr.ext.collection;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Control;
 using Com.Obvivio.OutpatientEMR.DataGridViewTextFilter;
 
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
@@ -253,7 +246,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             {
                 lbbh = Convert.ToInt32(ghlbcmb.SelectedValue);
             }
-            ArrayList ar = new ArrayList();
+            ArrayList ar = StatisticsHandler.GetGhTjList("2", lbbh, this.dttQsrqFrom.Value.ToString("yyyyMMdd"), this.dttQsrqTo.Value.ToString("yyyyMMdd"), int.Parse(user.getLoginBmbh00()), this.cbMrmx.Checked ? 1 : 0, 0, this.cbJzys.Checked ? 1 : 0, this.cbGhlb.Checked ? 1 : 0, 0, YS_SFFYCXTJ, yyid, null);
             if (ar != null && ar.Count > 0)
             {
                 int? ghcs = 0;
@@ -299,7 +292,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             {
                 yyid = cbFy.SelectedValue.ToString().Trim();
             }
-            ArrayList ar = new ArrayList();
+            ArrayList ar = StatisticsHandler.GetSfxmTjList(1, this.cbSfxm.Checked ? 0 : 1, this.cbAkdks.Checked ? 0 : 1, this.cbMrmxXs.Checked ? 1 : 0, this.cbZxks.Checked ? 1 : 0, this.cbKdys.Checked ? 1 : 0, this.dttQsrqFrom.Value.ToString("yyyyMMdd"), this.dttQsrqTo.Value.ToString("yyyyMMdd"), int.Parse(user.getLoginBmbh00()), YS_SFFYCXTJ, yyid);
             if (ar.Count > 0)
             {
                 // The accumulators start at 0 rather than null, and null addends are skipped, so

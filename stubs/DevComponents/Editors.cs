@@ -133,7 +133,7 @@ namespace DevComponents.Editors.DateTimeAdv
         public new DevComponents.Editors.eDateTimePickerFormat Format
         {
             get { return format; }
-            set { format = value; base.Format = value == DevComponents.Editors.eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short; }
+            set { format = value; base.Format = value == DevComponents.Editors.eDateTimePickerFormat.Custom && !string.IsNullOrEmpty(CustomFormat) ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short; }
         }
 
         public void BeginInit() { }
