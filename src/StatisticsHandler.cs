@@ -213,5 +213,41 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
             conditions["Jsrq00"] = endDate;
             return Select("OE_BACK_JCFYMX_00001", conditions);
         }
+
+        /// <summary>
+        /// 欠费病人：the unsettled fee lines of a patient (brid00), of patients named like xm0000, or charged between two
+        /// days (yyyyMMdd; "" or null: any day), each patient closed by a 自费金额 row; the rows numbered above startRow
+        /// up to endRow
+        /// </summary>
+        public static ArrayList GetQfbrxx(string beginDate, string endDate, int startRow, int endRow, string brid00, string xm0000)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksrq00"] = string.IsNullOrEmpty(beginDate) ? null : beginDate;
+            conditions["Jsrq00"] = string.IsNullOrEmpty(endDate) ? null : endDate;
+            conditions["Startrow"] = startRow;
+            conditions["Endrow"] = endRow;
+            conditions["Brid00"] = brid00;
+            conditions["Xm0000"] = string.IsNullOrEmpty(xm0000) ? null : xm0000;
+            return Select("OE_BACK_QFBRXX_00001", conditions);
+        }
+
+        /// <summary>各科室工作量：visits and amounts per department between two days, with a 合计 row last</summary>
+        public static ArrayList GetGksgzl(string beginDate, string endDate)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            return Select("OE_BACK_KSGZL0_00001", conditions);
+        }
+
+        /// <summary>科室医生工作量：visits and amounts per doctor of the department between two days, with a 合计 row last</summary>
+        public static ArrayList GetGksysgzl(string ksbh00, string beginDate, string endDate)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksbh00"] = ksbh00;
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            return Select("OE_BACK_KSGZL0_00002", conditions);
+        }
     }
 }

@@ -5,7 +5,6 @@ using System.Collections;
 
 using System.Windows.Forms; 
 
-using Com.Obvivio.FrameWork.Common.DBAccess;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.OutpatientEMR.Common.Handler;

@@ -244,7 +244,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.brilatro
         /// </summary>
         private void btnFilter_Click(object sender, EventArgs e)
         {
-            Filter.ShowFilter(this.dgvQFList);
+            Filter.Show(this.dgvQFList);
         }
 
         /// <summary>

@@ -2,14 +2,12 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.Common.View;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Collections;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Entity;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.ServiceProxy;
 using Com.Obvivio.PubSystem.ResidentControl;
+using Com.Obvivio.OutpatientEMR.WorkloadStatistics.DeptDoctorWorkload;
 
 namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.brilatro
 {
@@ -86,7 +84,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.brilatro
         /// <param name="e"></param>
         private void btnFilter_Click(object sender, EventArgs e)
         {
-            Com.Obvivio.OutpatientEMR.DataGridViewTextFilter.Filter.ShowFilter(dgvGzl);
+            Com.Obvivio.OutpatientEMR.DataGridViewTextFilter.Filter.Show(dgvGzl);
         }
         /// <summary>
         /// 按钮--打印

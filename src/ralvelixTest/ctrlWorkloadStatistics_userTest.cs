@@ -1,10 +1,9 @@
 using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.WorkloadStatistics.Common_Method;
-using Com.Obvivio.OutpatientEMR.WorkloadStatistics.PrintPaper;
-using Com.Obvivio.OutpatientEMR.WorkloadStatistics.wj;
-using Com.Obvivio.PubSystem.ClientContext;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
+using Com.Obvivio.PubSystem.Common.Handler;
+using Com.Obvivio.PubSystem.Common.Util;
+using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.ResidentControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -31,7 +30,11 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.ralvelixTest
                     // This string must match the Name property that the designer sets on the tab
                     // item, so renaming the tab in the designer silently stops it matching.
                     case "tbiGZLTJ":
-                        
+                        dataGridViewX1.DataSource = new DoctorIncomeStaticHandler().searchYssrtjList(new Bm_yysftjExtDTO { Ystjorkstj = 0, FromDate = dtFrom.Value.ToString("yyyyMMdd"),
+                            FromTime = dtpStart.Value.ToString("HH:mm:ss"), ToDate = dtiTo.Value.ToString("yyyyMMdd"), ToTime = dtpEnd.Value.ToString("HH:mm:ss"),
+                            Sffycxtj = SystemUtil.GetSystemParameter("YS_SFFYCXTJ", "N"), AdInid00 = Convert.ToInt32(CommonHandler.getSeqValue("SQ_BM_YYSFTJ_ID0000")),
+                            CfysOrzxys = cbKD.Checked ? 0 : 1, AdSfjs00 = cbJS.Checked ? 1 : cbWJ.Checked ? 2 : 0, Yyid00 = cbFY.SelectedValue as string,
+                            Jzys00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()), AsTjlb00 = superTabControl1.SelectedTab == superTabItem2 ? "1" : "0" });
                         break;
                     default:
                         break;

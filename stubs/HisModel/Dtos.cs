@@ -379,4 +379,39 @@ namespace com.obvivio.his.model.emr.ext
         public string Xmdw00 { get; set; }
         public double? Xmje00 { get; set; }
     }
+
+    /// <summary>欠费病人 (a patient's unsettled fee line, or the patient's 自费金额 row), numbered SJHH00.</summary>
+    public class Vw_qfbrxxExtDTO
+    {
+        public long? SJHH00 { get; set; }
+        public long? BRID00 { get; set; }
+        public string XM0000 { get; set; }
+        public string XMYNID { get; set; }
+        public string XMMC00 { get; set; }
+        public double? XMSL00 { get; set; }
+        public double? XMDJ00 { get; set; }
+        public double? HJJE00 { get; set; }
+        public string ZFBL00 { get; set; }
+        public string CZRQ00 { get; set; }
+    }
+
+    /// <summary>科室（医生）工作量: one department's or doctor's visits and amounts by insurance, with X-ray and lab amounts.</summary>
+    public class Vw_ksgzltjExtDTO
+    {
+        public string KS0000 { get; set; }
+        public string BMMC00 { get; set; }
+        public string XKH000 { get; set; }
+        public string GHY000 { get; set; }
+        public string YSXM00 { get; set; }
+        public int? YBRS00 { get; set; }
+        public double? YBJE00 { get; set; }
+        public int? ZFRS00 { get; set; }
+        public double? ZFJE00 { get; set; }
+        public double? FSJE00 { get; set; }
+        public double? HYJE00 { get; set; }
+        public int? QTRS00 { get; set; }
+        public int? ZRS000 { get; set; }
+        public double? HJJE00 { get; set; }
+        public string BEIZHU { get; set; }
+    }
 }

@@ -258,7 +258,41 @@ where f.czrq00 between to_date(@Fromdate, 'YYYYMMDD') and to_date(@Enddate, 'YYY
   and (@Ys0000 = 0 or (case when @Kdtj00 = 1 then f.kdys00 else f.zxys00 end) = @Ys0000)
   and (@Ks0000 = 0 or (case when @Kdtj00 = 1 then f.kdks00 else f.zxks00 end) = @Ks0000)
 group by grouping sets ((f.fpxm00, t.xmmc00, f.xmmc00, f.xmgg00, f.xmdj00, f.xmdw00), (f.fpxm00, t.xmmc00), ())
-order by grouping(t.xmmc00), f.fpxm00, grouping(f.xmmc00), f.xmmc00");
+order by grouping(t.xmmc00), f.fpxm00, grouping(f.xmmc00), f.xmmc00, f.xmdj00");
+            // StatisticsHandler.GetQfbrxx: the unsettled fee lines (欠费) of a patient, of patients by name or of the days, each
+            // patient closed by a 自费金额 row with the sum; rows numbered (SJHH00) and cut to Startrow < SJHH00 <= Endrow.
+            Add("OE_BACK_QFBRXX_00001", typeof(Vw_qfbrxxExtDTO), @"with q as (select f.*, r.xm0000 as brxm from sf_fymx00 f join sf_ghxx00 r on r.ghid00 = f.ghid00
+  where f.sfjs00 = 'N' and (@Ksrq00 is null or f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD'))
+    and (@Brid00 is null or f.brid00::text = @Brid00) and (@Xm0000 is null or r.xm0000 like '%' || @Xm0000 || '%')),
+l as (select f.brid00, 0 as kind, f.id0000, f.brxm as xm0000, f.id0000::text as xmynid, f.xmmc00, f.xmsl00, f.xmdj00, f.hjje00, f.zfbl00, f.czrq00 from q f
+  union all select brid00, 1, null, '自费金额：', null, null, null, null, sum(hjje00), null, null from q group by brid00)
+select * from (select row_number() over (order by brid00, kind, czrq00, id0000) as sjhh00, brid00, xm0000, xmynid, xmmc00, xmsl00, xmdj00, hjje00,
+  zfbl00, to_char(czrq00, 'YYYY-MM-DD') as czrq00 from l) x
+where sjhh00 > @Startrow and sjhh00 <= @Endrow order by sjhh00");
+            // StatisticsHandler.GetGksgzl: per department the visits (not returned) and amounts of the days by 医保 and 自费 patients, the
+            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last.
+            Add("OE_BACK_KSGZL0_00001", typeof(Vw_ksgzltjExtDTO), @"select case when grouping(r.ghks00) = 0 then r.ghks00::text end as ks0000, case when grouping(r.ghks00) = 0 then min(b.bmmc00) else '合计' end as bmmc00,
+  count(*) filter (where r.fbmc00 = '医保') as ybrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '医保'), 0) as ybje00,
+  count(*) filter (where r.fbmc00 = '自费') as zfrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '自费'), 0) as zfje00,
+  coalesce(sum(t.fs), 0) as fsje00, coalesce(sum(t.hy), 0) as hyje00, count(*) filter (where r.fbmc00 not in ('医保', '自费')) as qtrs00,
+  count(*) as zrs000, coalesce(sum(t.je), 0) as hjje00
+from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00
+  left join (select ghid00, sum(hjje00) as je, sum(hjje00) filter (where xmlb00 = '放射') as fs, sum(hjje00) filter (where xmlb00 = '化验') as hy
+    from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
+group by grouping sets ((r.ghks00), ()) order by grouping(r.ghks00), r.ghks00");
+            // StatisticsHandler.GetGksysgzl: per doctor of the department the visits (not returned) and amounts of the days by 医保 and 自费 patients, the
+            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last.
+            Add("OE_BACK_KSGZL0_00002", typeof(Vw_ksgzltjExtDTO), @"select case when grouping(r.jzys00) = 0 then min(y.xkh000) end as xkh000, case when grouping(r.jzys00) = 0 then r.jzys00::text end as ghy000, case when grouping(r.jzys00) = 0 then min(y.zwxm00) else '合计' end as ysxm00,
+  count(*) filter (where r.fbmc00 = '医保') as ybrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '医保'), 0) as ybje00,
+  count(*) filter (where r.fbmc00 = '自费') as zfrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '自费'), 0) as zfje00,
+  coalesce(sum(t.fs), 0) as fsje00, coalesce(sum(t.hy), 0) as hyje00, count(*) filter (where r.fbmc00 not in ('医保', '自费')) as qtrs00,
+  count(*) as zrs000, coalesce(sum(t.je), 0) as hjje00
+from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00
+  left join (select ghid00, sum(hjje00) as je, sum(hjje00) filter (where xmlb00 = '放射') as fs, sum(hjje00) filter (where xmlb00 = '化验') as hy
+    from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and r.ghks00 = cast(@Ksbh00 as integer)
+group by grouping sets ((r.jzys00), ()) order by grouping(r.jzys00), r.jzys00");
         }
     }
 }

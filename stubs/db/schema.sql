@@ -55,3 +55,5 @@ create table cf_cfxx00 (cfid00 serial primary key, ghid00 integer references sf_
 -- 住院申请 (admissions requested by outpatient doctors); ryzt00 'Y' once the patient was admitted
 create table zy_zysq00 (sqid00 serial primary key, ghid00 integer references sf_ghxx00, sqrq00 date not null, ysgzh0 integer references bm_ygbm00,
   ksh000 integer references bm_bmbm00, ryzt00 char(1) default 'N');
+-- 病人 (patients, with their card numbers)
+create table bm_brxxb0 (brid00 bigint primary key, brxm00 varchar(40) not null, kh0000 varchar(30) unique);
