@@ -40,7 +40,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
         {
             try
             {
-                SqlConnection conn = new SqlConnection("Data Source=203.0.113.10;Initial Catalog=reportdb;uid=<db-user>;pwd=<db-password>");
+                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["reportdb"].ConnectionString);
                 SqlCommand myCommand = new SqlCommand();
                 myCommand.Connection = conn;
                 myCommand.CommandText = "mz_report_doctor_op_new_add_dcount";

@@ -249,5 +249,16 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
             conditions["Jsrq00"] = endDate;
             return Select("OE_BACK_KSGZL0_00002", conditions);
         }
+
+        /// <summary>科室工作量：the departments (Ks0000: the name) with registrations between two days; ksbh00 99999: all</summary>
+        public static ArrayList GetKsgzltjbbList(string beginDate, string endDate, int tjlx00, int ksbh00)
+        {
+            Hashtable conditions = new Hashtable();
+            conditions["Ksrq00"] = beginDate;
+            conditions["Jsrq00"] = endDate;
+            conditions["Tjlx00"] = tjlx00;
+            conditions["Ksbh00"] = ksbh00;
+            return Select("OE_BACK_KSGZLTJ_00001", conditions);
+        }
     }
 }

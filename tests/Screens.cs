@@ -12,7 +12,7 @@ using NUnit.Framework;
 
 namespace WorkloadStatistics.Tests
 {
-    /// <summary>Makes the tests' database his_test anew from stubs/db before the run.</summary>
+    /// <summary>Makes the tests' databases his_test, reportdb_test and clinicdb_test anew from stubs/db before the run.</summary>
     [SetUpFixture]
     public class TestDatabase
     {
@@ -27,6 +27,12 @@ namespace WorkloadStatistics.Tests
             Exec("postgres", "create database his_test");
             foreach (string file in new[] { "schema.sql", "seed.sql" })
                 Exec("his_test", File.ReadAllText(Path.Combine(Root, "stubs/db", file)));
+            foreach (string report in new[] { "reportdb", "clinicdb" })
+            {
+                Exec("postgres", "drop database if exists " + report + "_test with (force)");
+                Exec("postgres", "create database " + report + "_test");
+                Exec(report + "_test", File.ReadAllText(Path.Combine(Root, "stubs/db", report + ".sql")));
+            }
         }
 
         public static void Exec(string database, string sql)

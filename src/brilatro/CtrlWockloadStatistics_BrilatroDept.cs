@@ -135,7 +135,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.brilatro
                 //根据所选择的科室查询
                 if (dgvKS.CurrentRow == null)
                     return;
-                SqlConnection conn = new SqlConnection("Data Source=203.0.113.22;Initial Catalog=clinicdb;uid=<db-user>;pwd=<db-password>");
+                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["clinicdb"].ConnectionString);
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = conn;
                 cmd.CommandText = "mz_report_work_dept_new_add";
@@ -174,7 +174,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.brilatro
                 {
                     // Collects each distinct input_id once, comma-joined in first-seen order; k
                     // ends as their count, and grid row i belongs to the i-th entry.
-                    if (!err.Contains(dr["input_id"].ToString().Trim()))
+                    if (!("," + err).Contains("," + dr["input_id"].ToString().Trim() + ","))
                     {
                         k += 1;
                         err += dr["input_id"].ToString().Trim() + ",";

@@ -293,6 +293,10 @@ from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y o
     from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
 where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and r.ghks00 = cast(@Ksbh00 as integer)
 group by grouping sets ((r.jzys00), ()) order by grouping(r.jzys00), r.jzys00");
+            // StatisticsHandler.GetKsgzltjbbList: the departments (Ks0000: the name) with registrations of the days.
+            Add("OE_BACK_KSGZLTJ_00001", typeof(Bm_yysftjExtDTO), @"select b.bmmc00 as ks0000 from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00
+where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and (@Ksbh00 = 99999 or r.ghks00 = @Ksbh00)
+group by b.bmbh00, b.bmmc00 order by b.bmbh00");
         }
     }
 }
