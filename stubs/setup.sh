@@ -29,7 +29,8 @@ create_db reportdb reportdb.sql
 create_db clinicdb clinicdb.sql
 
 # CUPS with cups-pdf as the default printer: a printout becomes a PDF under /var/spool/cups-pdf.
-if ! pgrep -x cupsd >/dev/null; then (cupsd || /usr/sbin/cupsd) ; sleep 2; fi
+if ! pgrep -x cupsd >/dev/null; then /usr/sbin/cupsd; fi
+for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 if ! lpstat -p PDF >/dev/null 2>&1; then
   lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null || lpadmin -p PDF -E -v cups-pdf:/ -m raw
 fi
