@@ -24,9 +24,10 @@ namespace Com.Obvivio.PubSystem.Common.Util
             using (Font titleFont = new Font(FontFamily.GenericSansSerif, 14, FontStyle.Bold))
             using (Font font = new Font(FontFamily.GenericSansSerif, 8))
             {
-                document.DefaultPageSettings.Landscape = columns.Count > 8;
                 document.PrintPage += (sender, e) =>
                 {
+                    // Mono's printing graphics take the page's hundredths of an inch as points.
+                    if (Type.GetType("Mono.Runtime") != null) e.Graphics.ScaleTransform(0.72f, 0.72f);
                     Rectangle area = e.MarginBounds;
                     float y = area.Top;
                     e.Graphics.DrawString(title, titleFont, Brushes.Black, area.Left, y);
