@@ -12,7 +12,7 @@ namespace DevComponents.DotNetBar
     {
         public Bar()
         {
-            Items = new SubItemsCollection(null);
+            Items = new SubItemsCollection();
             Items.ItemAdded += item => { Control view = item.CreateView(); Controls.Add(view); view.BringToFront(); };
             Height = 28;
         }

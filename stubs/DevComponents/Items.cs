@@ -11,7 +11,7 @@ namespace DevComponents.DotNetBar
     public class BaseItem : Component
     {
         string text;
-        public BaseItem() { SubItems = new SubItemsCollection(this); }
+        public BaseItem() { SubItems = new SubItemsCollection(); }
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value; TextChanged?.Invoke(this, EventArgs.Empty); } }
         public AccessibleRole AccessibleRole { get; set; }
@@ -46,8 +46,7 @@ namespace DevComponents.DotNetBar
 
     public class SubItemsCollection : List<BaseItem>
     {
-        readonly BaseItem owner;
-        internal SubItemsCollection(BaseItem owner) { this.owner = owner; }
+        internal SubItemsCollection() { }
         internal event Action<BaseItem> ItemAdded;
         public new void Add(BaseItem item) { base.Add(item); ItemAdded?.Invoke(item); }
         public new void AddRange(IEnumerable<BaseItem> items) { foreach (BaseItem item in items) Add(item); }

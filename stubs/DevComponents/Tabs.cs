@@ -162,7 +162,7 @@ namespace DevComponents.DotNetBar
     {
         public SuperTabControl()
         {
-            Tabs = new SubItemsCollection(null);
+            Tabs = new SubItemsCollection();
             Tabs.ItemAdded += item => RefreshStrip();
         }
         public SubItemsCollection Tabs { get; private set; }
