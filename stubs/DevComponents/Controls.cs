@@ -30,7 +30,6 @@ namespace DevComponents.DotNetBar
         public eRenderMode RenderMode { get; set; }
         public bool Stretch { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public bool RoundCorners { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -46,7 +45,6 @@ namespace DevComponents.DotNetBar
         public StringAlignment TextAlignment { get; set; }
         public StringAlignment TextLineAlignment { get; set; }
         public eOrientation TextOrientation { get; set; }
-        public bool WordWrap { get; set; }
         public LabelX() { AutoSize = false; }
     }
 

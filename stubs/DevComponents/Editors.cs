@@ -67,7 +67,6 @@ namespace DevComponents.DotNetBar.Controls
         public InputButtonSettings ButtonCustom2 { get; } = new InputButtonSettings();
         public eRenderMode RenderMode { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
-        public string WatermarkText { get; set; }
     }
 
     public class ComboBoxEx : ComboBox
@@ -83,7 +82,6 @@ namespace DevComponents.DotNetBar.Controls
 
         public eDotNetBarStyle Style { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
-        public string WatermarkText { get; set; }
     }
 }
 
@@ -127,8 +125,6 @@ namespace DevComponents.Editors.DateTimeAdv
         public eRenderMode RenderMode { get; set; }
         public eDotNetBarStyle Style { get; set; }
         public DevComponents.Editors.eTextAlignment WatermarkAlignment { get; set; }
-        public bool IsEmpty { get; set; }
-        public bool ShowUpDown2 { get; set; }
 
         public new DevComponents.Editors.eDateTimePickerFormat Format
         {

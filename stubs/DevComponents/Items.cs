@@ -17,7 +17,6 @@ namespace DevComponents.DotNetBar
         public AccessibleRole AccessibleRole { get; set; }
         public eItemAlignment ItemAlignment { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public SubItemsCollection SubItems { get; private set; }
         public event EventHandler Click;
         internal event EventHandler TextChanged;
@@ -50,7 +49,6 @@ namespace DevComponents.DotNetBar
         internal event Action<BaseItem> ItemAdded;
         public new void Add(BaseItem item) { base.Add(item); ItemAdded?.Invoke(item); }
         public new void AddRange(IEnumerable<BaseItem> items) { foreach (BaseItem item in items) Add(item); }
-        public BaseItem this[string name] { get { return Find(i => i.Name == name); } }
     }
 
     public class PopupItem : BaseItem
@@ -63,9 +61,6 @@ namespace DevComponents.DotNetBar
 
     public class ButtonItem : PopupItem
     {
-        public ButtonItem() { }
-        public ButtonItem(string name) { Name = name; }
-        public ButtonItem(string name, string text) { Name = name; Text = text; }
         public eButtonStyle ButtonStyle { get; set; }
         public eButtonColor ColorTable { get; set; }
         public eHotTrackingStyle HotTrackingStyle { get; set; }
@@ -73,8 +68,6 @@ namespace DevComponents.DotNetBar
         public eButtonImageListSelection ImageListSizeSelection { get; set; }
         public eImagePosition ImagePosition { get; set; }
         public eMenuVisibility MenuVisibility { get; set; }
-        public string Tooltip { get; set; }
-        public bool Checked { get; set; }
     }
 
     public delegate void CheckBoxChangeEventHandler(object sender, CheckBoxChangeEventArgs e);
