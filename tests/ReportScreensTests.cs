@@ -57,10 +57,15 @@ namespace WorkloadStatistics.Tests
         }
 
         [Test]
-        public void APickedDepartmentNarrowsTheStatisticsAndSpecialPrintWritesTheGrid()
+        public void EnterTakesTheHighlightedDoctorAPickedDepartmentNarrowsTheStatisticsAndSpecialPrintWritesTheGrid()
         {
             AddBookings();
             Control screen = Open("CtrlBookingStatistics", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "dttFrom", "dttTo");
+            SelectBox doctor = Screens.Get<SelectBox>(screen, "selYs");
+            doctor.Text = "x100";
+            Screens.WithDialog(() => doctor.txtSelectBox_DoubleClick(null, null), d => Screens.Press(d.Controls.OfType<DataGridView>().Single(), Keys.Enter));
+            Assert.AreEqual("张医生", doctor.Text);
+            doctor.Text = "";
             SelectBox department = Screens.Get<SelectBox>(screen, "selKs");
             department.Text = "外科";
             department.txtSelectBox_DoubleClick(null, null);

@@ -92,6 +92,14 @@ namespace WorkloadStatistics.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Hands a key down to a control as the message loop does: first to PreProcessMessage, then to WndProc.</summary>
+        public static void Press(Control control, Keys key)
+        {
+            Message message = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!control.PreProcessMessage(ref message))
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
+        }
+
         /// <summary>The texts a message box holds (its caption and message).</summary>
         public static string DialogText(Form dialog)
         {

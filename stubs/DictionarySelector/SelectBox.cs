@@ -140,11 +140,13 @@ namespace Medical.Control.DictionarySelector
                 if (fields.Count == 0) fields.Add(new FieldEntity { FieldName = Setting.NameField, Caption = Setting.NameField, Width = 150 });
                 foreach (FieldEntity field in fields) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = field.Caption, Width = field.Width });
                 foreach (Dictionary<string, object> row in rows) grid.Rows.Add(fields.Select(f => { object v; row.TryGetValue(f.FieldName, out v); return v; }).ToArray());
-                grid.CellDoubleClick += delegate { form.DialogResult = DialogResult.OK; };
-                grid.KeyDown += (s, k) => { if (k.KeyCode == Keys.Enter) form.DialogResult = DialogResult.OK; };
+                // The row is read when it is picked: after Enter's KeyDown the grid still moves to the next row.
+                DataGridViewRow picked = null;
+                grid.CellDoubleClick += delegate { picked = grid.CurrentRow; form.DialogResult = DialogResult.OK; };
+                grid.KeyDown += (s, k) => { if (k.KeyCode == Keys.Enter) { picked = grid.CurrentRow; form.DialogResult = DialogResult.OK; } };
                 form.Controls.Add(grid);
-                if (form.ShowDialog(FindForm()) != DialogResult.OK || grid.CurrentRow == null) return null;
-                return rows[grid.CurrentRow.Index];
+                if (form.ShowDialog(FindForm()) != DialogResult.OK || picked == null) return null;
+                return rows[picked.Index];
             }
         }
     }
