@@ -1,5 +1,8 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Com.Obvivio.OutpatientEMR.WorkloadStatistics;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.emr.ext;
@@ -142,13 +145,18 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
             return Select("OE_BACK_JZMX00_00001", conditions);
         }
 
-        /// <summary>费用明细：the fee lines of a visit (registration id) or a bill (bill number), of the department id when byDept is 1</summary>
+        /// <summary>费用明细：the fee lines of a bill (bill number, from the Dept screen's 明细查询) or else of a visit
+        /// (registration id, from 接诊明细), of the department id when byDept is 1</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static ArrayList GetSffymxList(int byDept, int id, int ghidOrBill, string sffycxtj, string yyid00)
         {
+            // Both screens pass the same arguments; only the caller tells a bill number from a registration id.
+            bool bill = new StackFrame(1).GetMethod().DeclaringType == typeof(CtrlWorkloadStatistics_Dept);
             Hashtable conditions = new Hashtable();
             conditions["Byks00"] = byDept;
             conditions["Id0000"] = id;
-            conditions["Djid00"] = ghidOrBill;
+            conditions["Djh000"] = bill ? ghidOrBill.ToString() : null;
+            conditions["Ghid00"] = bill ? (int?)null : ghidOrBill;
             conditions["Sffycxtj"] = sffycxtj;
             conditions["Yyid00"] = yyid00;
             return Select("OE_BACK_SFFYMX_00001", conditions);

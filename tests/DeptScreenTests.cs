@@ -68,11 +68,12 @@ namespace WorkloadStatistics.Tests
         [Test]
         public void DetailListsTheVisitsAndBillsAndABillsItems()
         {
+            TestDatabase.Exec("update sf_fymx00 set djh000 = '2' where ghid00 = 1");
             Check("cbMxcx", true);
             Statistics();
             Assert.AreEqual("病人1;病人2;病人3", Screens.Text(Screens.Get<DataGridViewX>(screen, "dgvJzmx"), "dgvJzmx_Xm0000"));
             DataGridViewX bills = Screens.Get<DataGridViewX>(screen, "dgvBrfymx");
-            Assert.AreEqual("5001,病人1,50;5002,病人2,50;5003,病人3,15", Screens.Text(bills, "dgvBrfymx_Djh000", "Xm0000", "Hjje00"));
+            Assert.AreEqual("2,病人1,50;5002,病人2,50;5003,病人3,15", Screens.Text(bills, "dgvBrfymx_Djh000", "Xm0000", "Hjje00"));
             bills.CurrentCell = bills.Rows[0].Cells["dgvBrfymx_Djh000"];
             Application.DoEvents();
             Assert.AreEqual("项目1,20;项目3,30", Screens.Text(Screens.Get<DataGridViewX>(screen, "dgvSffymx"), "Xmmc00", "Hjje00"));

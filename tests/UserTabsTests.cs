@@ -90,7 +90,7 @@ namespace WorkloadStatistics.Tests
         public void VisitsAreListedAndSelectingOneListsItsFeeItems()
         {
             TestDatabase.Exec("insert into xt_icd900 (icdbm0, jbmc00, pysm00) values ('J06', '上呼吸道感染', 'SHXDGR');" +
-                "update sf_ghxx00 set jbmc00 = '上呼吸道感染', fbrq00 = '2026-03-01' where ghid00 = 1; update sf_ghxx00 set jbmc00 = '高血压' where ghid00 = 2");
+                "update sf_ghxx00 set jbmc00 = '上呼吸道感染', fbrq00 = '2026-03-01' where ghid00 = 1; update sf_ghxx00 set jbmc00 = '高血压' where ghid00 = 2; update sf_fymx00 set djh000 = '2' where ghid00 = 3");
             Control screen = UserScreenTests.Open("WorkloadStatistics_User", 6, out window);
             Statistics(screen);
             DataGridViewX visits = Screens.Get<DataGridViewX>(screen, "dgvJzmx");

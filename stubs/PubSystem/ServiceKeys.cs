@@ -140,13 +140,13 @@ where r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMM
   and (@Yyid00 is null or r.yyid00::text = @Yyid00) and (@Jbmc00 = '' or r.jbmc00 like '%' || @Jbmc00 || '%')
   and (@Fbrqks is null or r.fbrq00 between to_date(@Fbrqks, 'YYYYMMDD') and to_date(@Fbrqjs, 'YYYYMMDD'))
 order by r.ghrq00, r.ghid00");
-            // StatisticsHandler.GetSffymxList: the fee lines of a visit (registration id) or a bill (bill number).
+            // StatisticsHandler.GetSffymxList: the fee lines of a visit (registration id) or of a bill (bill number), whichever is given.
             Add("OE_BACK_SFFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select f.xmmc00, f.xmmc00 as xmmmcnew, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00,
   kk.bmmc00 as kdksmc, ky.zwxm00 as kdysxm, f.zfbl00, f.jzje00, f.djh000, to_char(f.zxrq00, 'YYYY-MM-DD') as zxrq00, f.zxsj00,
   zk.bmmc00 as zxksmc, zy.zwxm00 as zxysxm, to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.czsj00
 from sf_fymx00 f left join bm_bmbm00 kk on kk.bmbh00 = f.kdks00 left join bm_ygbm00 ky on ky.ygbh00 = f.kdys00
   left join bm_bmbm00 zk on zk.bmbh00 = f.zxks00 left join bm_ygbm00 zy on zy.ygbh00 = f.zxys00
-where (f.ghid00 = @Djid00 or f.djh000 = @Djid00::text) and (@Byks00 = 0 or @Id0000 = 0 or f.kdks00 = @Id0000)
+where (f.ghid00 = @Ghid00::int or f.djh000 = @Djh000) and (@Byks00 = 0 or @Id0000 = 0 or f.kdks00 = @Id0000)
   and (@Yyid00 is null or f.yyid00::text = @Yyid00)
 order by f.id0000");
             // StatisticsHandler.GetBrfymxList: the bills of the department's patients between two days.
