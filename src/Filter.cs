@@ -44,7 +44,8 @@ namespace Com.Obvivio.OutpatientEMR.DataGridViewTextFilter
                     continue;
                 }
                 bool keep = string.IsNullOrEmpty(text) || "NoVisible".Equals(row.Tag);
-                for (int i = 0; !keep && i < row.Cells.Count; i++)
+                // Only the cells of the grid's columns: a row whose cell was swapped may hold one more under Mono.
+                for (int i = 0; !keep && i < grid.Columns.Count; i++)
                 {
                     keep = Convert.ToString(row.Cells[i].FormattedValue).Contains(text);
                 }

@@ -94,7 +94,7 @@ namespace WorkloadStatistics.Tests
         }
 
         [Test]
-        public void DepartmentsWorkloadEndsInABoldTotalAndItsDetailListsTheDoctors()
+        public void DepartmentsWorkloadEndsInABoldTotalItsDetailListsTheDoctorsAFilterKeepsTheMatchingRowsAndNoDataIsSaid()
         {
             TestDatabase.Exec("insert into bm_ygbm00 (ygbh00, zwxm00, bmbh00, xkh000) values (1003, '王医生', 10, 'X1003')");
             TestData.Registration(1, 2, 10, 1001, "医保", 3, 2, 40.0);
@@ -114,6 +114,17 @@ namespace WorkloadStatistics.Tests
             Screens.WithDialog(() => Screens.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(detail, 0)),
                 dialog => doctors = Screens.Text(Screens.Get<DataGridViewX>(dialog, "dgvYsgzlList"), "XKH000", "YSXM00", "ZRS000", "HJJE00"));
             Assert.AreEqual("X1001,张医生,1,40;X1003,王医生,1,25;,合计,2,65", doctors);
+
+            Screens.WithDialog(() => Screens.Get<ButtonItem>(screen, "btnFilter").PerformClick(),
+                dialog => { dialog.Controls[0].Text = "外科"; dialog.DialogResult = DialogResult.OK; });
+            Assert.AreEqual("20,外科门诊,10", Screens.Text(grid, "KS0000", "BMMC00", "HJJE00"));
+
+            Screens.Get<DateTimeInput>(screen, "dtiFrom").Value = new DateTime(2026, 5, 1);
+            Screens.Get<DateTimeInput>(screen, "dtiTo").Value = new DateTime(2026, 5, 31);
+            string said = null;
+            Screens.WithDialog(() => Statistics(screen), d => said = Screens.DialogText(d));
+            StringAssert.Contains("无数据", said);
+            Assert.AreEqual(0, grid.Rows.Count);
         }
 
         [Test]

@@ -73,7 +73,7 @@ namespace WorkloadStatistics.Tests
         }
 
         [Test]
-        public void IncomeIsClassifiedByInvoiceItemWithSubtotalsAndATotalInBold()
+        public void IncomeIsClassifiedByInvoiceItemWithSubtotalsAndATotalInBoldAndNoLinesListNoRows()
         {
             Control screen = UserScreenTests.Open("WorkloadStatistics_Hosp", 4, out window);
             Statistics(screen);
@@ -84,6 +84,11 @@ namespace WorkloadStatistics.Tests
             Application.DoEvents();
             Assert.IsTrue(grid.Rows[1].DefaultCellStyle.Font.Bold);
             Assert.IsFalse(grid.Rows[0].DefaultCellStyle.Font != null && grid.Rows[0].DefaultCellStyle.Font.Bold);
+
+            Screens.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttFrom").Value = new DateTime(2026, 5, 1);
+            Screens.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTo").Value = new DateTime(2026, 5, 31);
+            Statistics(screen);
+            Assert.AreEqual(0, grid.Rows.Count);
         }
 
         [Test]

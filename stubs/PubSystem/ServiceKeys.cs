@@ -250,14 +250,14 @@ where z.sqrq00 between to_date(@Fromdate, 'YYYYMMDD') and to_date(@Todate, 'YYYY
   and (@Ksh000 = 0 or z.ksh000 = @Ksh000)
 group by z.ksh000, b.bmmc00, z.ysgzh0, y.zwxm00 order by z.ksh000, z.ysgzh0");
             // SearchDoctorworkloadHandler.GetsfxmtjWithFp: the fee lines of the days by ordering (Kdtj00 1) or executing doctor and
-            // department, per item within each invoice item (类别), with a 小计 row per invoice item and a 合计 row (in XMDW00).
+            // department, per item within each invoice item (类别), with a 小计 row per invoice item and a 合计 row (in XMDW00); no rows when no line matched.
             Add("OE_BACK_FPXMTJ_00004", typeof(Bm_yysrtj_mzdzblExtDTO), @"select t.xmmc00 as lbmc00, f.xmmc00, f.xmgg00, f.xmdj00, sum(f.xmsl00) as xmsl00,
   case when grouping(t.xmmc00) = 1 then '合计:' when grouping(f.xmmc00) = 1 then '小计:' else f.xmdw00 end as xmdw00, sum(f.hjje00) as xmje00
 from sf_fymx00 f left join bm_tjxm00 t on t.tjtype = 0 and t.sfxm00 = 'SFXM' || lpad(f.fpxm00::text, 2, '0')
 where f.czrq00 between to_date(@Fromdate, 'YYYYMMDD') and to_date(@Enddate, 'YYYYMMDD')
   and (@Ys0000 = 0 or (case when @Kdtj00 = 1 then f.kdys00 else f.zxys00 end) = @Ys0000)
   and (@Ks0000 = 0 or (case when @Kdtj00 = 1 then f.kdks00 else f.zxks00 end) = @Ks0000)
-group by grouping sets ((f.fpxm00, t.xmmc00, f.xmmc00, f.xmgg00, f.xmdj00, f.xmdw00), (f.fpxm00, t.xmmc00), ())
+group by grouping sets ((f.fpxm00, t.xmmc00, f.xmmc00, f.xmgg00, f.xmdj00, f.xmdw00), (f.fpxm00, t.xmmc00), ()) having count(*) > 0
 order by grouping(t.xmmc00), f.fpxm00, grouping(f.xmmc00), f.xmmc00, f.xmdj00");
             // StatisticsHandler.GetQfbrxx: the unsettled fee lines (欠费) of a patient, of patients by name or of the days, each
             // patient closed by a 自费金额 row with the sum; rows numbered (SJHH00) and cut to Startrow < SJHH00 <= Endrow.
@@ -270,7 +270,7 @@ select * from (select row_number() over (order by brid00, kind, czrq00, id0000) 
   zfbl00, to_char(czrq00, 'YYYY-MM-DD') as czrq00 from l) x
 where sjhh00 > @Startrow and sjhh00 <= @Endrow order by sjhh00");
             // StatisticsHandler.GetGksgzl: per department the visits (not returned) and amounts of the days by 医保 and 自费 patients, the
-            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last.
+            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last, none when no visit matched.
             Add("OE_BACK_KSGZL0_00001", typeof(Vw_ksgzltjExtDTO), @"select case when grouping(r.ghks00) = 0 then r.ghks00::text end as ks0000, case when grouping(r.ghks00) = 0 then min(b.bmmc00) else '合计' end as bmmc00,
   count(*) filter (where r.fbmc00 = '医保') as ybrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '医保'), 0) as ybje00,
   count(*) filter (where r.fbmc00 = '自费') as zfrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '自费'), 0) as zfje00,
@@ -280,9 +280,9 @@ from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y o
   left join (select ghid00, sum(hjje00) as je, sum(hjje00) filter (where xmlb00 = '放射') as fs, sum(hjje00) filter (where xmlb00 = '化验') as hy
     from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
 where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
-group by grouping sets ((r.ghks00), ()) order by grouping(r.ghks00), r.ghks00");
+group by grouping sets ((r.ghks00), ()) having count(*) > 0 order by grouping(r.ghks00), r.ghks00");
             // StatisticsHandler.GetGksysgzl: per doctor of the department the visits (not returned) and amounts of the days by 医保 and 自费 patients, the
-            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last.
+            // others' visits, the X-ray (放射) and lab (化验) amounts and the totals; a 合计 row last, none when no visit matched.
             Add("OE_BACK_KSGZL0_00002", typeof(Vw_ksgzltjExtDTO), @"select case when grouping(r.jzys00) = 0 then min(y.xkh000) end as xkh000, case when grouping(r.jzys00) = 0 then r.jzys00::text end as ghy000, case when grouping(r.jzys00) = 0 then min(y.zwxm00) else '合计' end as ysxm00,
   count(*) filter (where r.fbmc00 = '医保') as ybrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '医保'), 0) as ybje00,
   count(*) filter (where r.fbmc00 = '自费') as zfrs00, coalesce(sum(t.je) filter (where r.fbmc00 = '自费'), 0) as zfje00,
@@ -292,7 +292,7 @@ from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y o
   left join (select ghid00, sum(hjje00) as je, sum(hjje00) filter (where xmlb00 = '放射') as fs, sum(hjje00) filter (where xmlb00 = '化验') as hy
     from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
 where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and r.ghks00 = cast(@Ksbh00 as integer)
-group by grouping sets ((r.jzys00), ()) order by grouping(r.jzys00), r.jzys00");
+group by grouping sets ((r.jzys00), ()) having count(*) > 0 order by grouping(r.jzys00), r.jzys00");
             // StatisticsHandler.GetKsgzltjbbList: the departments (Ks0000: the name) with registrations of the days.
             Add("OE_BACK_KSGZLTJ_00001", typeof(Bm_yysftjExtDTO), @"select b.bmmc00 as ks0000 from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00
 where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD') and (@Ksbh00 = 99999 or r.ghks00 = @Ksbh00)
