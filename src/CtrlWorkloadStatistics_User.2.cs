@@ -197,7 +197,6 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 				this.cbXskdks.TabIndex = 1;
 				this.cbXskdks.Text = "显示开单科室";
 				this.cbXskdks.CheckedChanged += new System.EventHandler(this.cbXskdks_CheckedChanged);
-				this.cbXskdks.CheckedChanged += new System.EventHandler(this.cbXskdks_CheckedChanged);
 				// 
 				// cbAybfzx
 				// 
@@ -241,7 +240,6 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
 				this.cbAybfzx.TabIndex = 0;
 				this.cbAybfzx.TabStop = false;
 				this.cbAybfzx.Text = "费别";
-				this.cbAybfzx.CheckedChanged += new System.EventHandler(this.cbAybfzx_CheckedChanged);
 				this.cbAybfzx.CheckedChanged += new System.EventHandler(this.cbAybfzx_CheckedChanged);
 				// 
 				// tabCjfy

@@ -76,13 +76,15 @@ namespace WorkloadStatistics.Tests
         }
 
         [Test]
-        public void AverageCostPerVisitIsListedByFeeCategoryAndItsColumnsFollowTheOptions()
+        public void AverageCostPerVisitIsListedByFeeCategoryWithDrugSharesAndItsColumnsFollowTheOptions()
         {
+            TestDatabase.Exec("update sf_fymx00 set ypzl00 = '西药' where ghid00 = 1 and xmlb00 = '药品';" +
+                "insert into sf_fymx00 (ghid00, xmlb00, ypzl00, byzj00, hjje00) values (3, '药品', '膏方', 'N', 100), (3, '药品', '中成药', 'Y', 10)");
             Control screen = Open("WorkloadStatistics_User", 2, out window);
             Statistics(screen);
             DataGridViewX grid = Screens.Get<DataGridViewX>(screen, "dgvCjfy");
-            Assert.AreEqual("内科门诊,张医生,医保,1,50,50,0,0,0;内科门诊,张医生,自费,2,50,25,20,10,40",
-                Screens.Text(grid, "Ks0000", "Ysxm00", "Fkfs00", "Ghs000", "Zfy000", "Cjfy00", "Yf0000", "Cjyf00", "Yb0000"));
+            Assert.AreEqual("内科门诊,张医生,医保,1,50,50,0,0,0,0,0.00%,0.00%;内科门诊,张医生,自费,2,160,80,130,65,81.25,100,50.00%,12.50%",
+                Screens.Text(grid, "Ks0000", "Ysxm00", "Fkfs00", "Ghs000", "Zfy000", "Cjfy00", "Yf0000", "Cjyf00", "Yb0000", "gfyf00", "bhgfyzb", "xycyyzb"));
             Check(screen, "cbAybfzx", true);
             Check(screen, "cbXskdks", false);
             Assert.IsTrue(grid.Columns["dgvCjfy_Fkfs00"].Visible);

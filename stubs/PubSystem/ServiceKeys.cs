@@ -157,15 +157,20 @@ where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMM
   and (@Yyid00 is null or f.yyid00::text = @Yyid00)
 group by f.djh000, r.ghh000, r.xm0000, r.fbmc00, c.zwxm00, b.bmmc00 order by f.djh000");
             // StatisticsHandler.GetYysftjList: per department, doctor and fee category (费别) the visits (not returned), their
-            // fees and drug fees (药品) per visit, the drug share (药比) and the consumables (材料) share.
+            // fees and drug fees (药品) per visit, the drug share (药比), the consumables (材料) share, the 膏方 drug fees, the drug
+            // share without 膏方 and the share of 西药 and 中成药 that are not in-house preparations.
             Add("OE_BACK_YYSFTJ_00001", typeof(Bm_cjfytjExtDTO), @"select b.bmmc00 as ks0000, y.zwxm00 as ysxm00, r.fbmc00 as fkfs00, count(*) as ghs000,
   coalesce(sum(t.zfy), 0) as zfy000, round(coalesce(sum(t.zfy), 0) / count(*), 2) as cjfy00, coalesce(sum(t.yf), 0) as yf0000,
   round(coalesce(sum(t.yf), 0) / count(*), 2) as cjyf00,
   case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.yf), 0) / sum(t.zfy), 2) end as yb0000,
-  case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.hc), 0) / sum(t.zfy), 2) || '%' end as hzb000
+  case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.hc), 0) / sum(t.zfy), 2) || '%' end as hzb000, coalesce(sum(t.gf), 0) as gfyf00,
+  case when sum(t.zfy) > coalesce(sum(t.gf), 0) then round(100 * (coalesce(sum(t.yf), 0) - coalesce(sum(t.gf), 0)) / (sum(t.zfy) - coalesce(sum(t.gf), 0)), 2) || '%' end as bhgfyzb,
+  case when sum(t.zfy) > 0 then round(100 * coalesce(sum(t.xc), 0) / sum(t.zfy), 2) || '%' end as xycyyzb
 from sf_ghxx00 r join bm_bmbm00 b on b.bmbh00 = r.ghks00 left join bm_ygbm00 y on y.ygbh00 = r.jzys00
   left join (select ghid00, sum(hjje00) as zfy, sum(hjje00) filter (where xmlb00 = '药品') as yf,
-    sum(hjje00) filter (where xmlb00 = '材料') as hc from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
+    sum(hjje00) filter (where xmlb00 = '材料') as hc, sum(hjje00) filter (where xmlb00 = '药品' and ypzl00 = '膏方') as gf,
+    sum(hjje00) filter (where xmlb00 = '药品' and ypzl00 in ('西药', '中成药') and byzj00 <> 'Y') as xc
+    from sf_fymx00 group by ghid00) t on t.ghid00 = r.ghid00
 where r.thbz00 = 'N' and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
   and (@Ysbh00 = 0 or r.jzys00 = @Ysbh00) and (@Ksbh00 = 0 or r.ghks00 = @Ksbh00)
 group by b.bmbh00, b.bmmc00, y.ygbh00, y.zwxm00, r.fbmc00 order by b.bmbh00, y.ygbh00, r.fbmc00");

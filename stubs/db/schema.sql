@@ -25,11 +25,13 @@ create table sf_ghxx00 (ghid00 serial primary key, ghh000 varchar(20), ghrq00 da
   xm0000 varchar(40), xb0000 varchar(4), brnl00 varchar(10), fbmc00 varchar(20) default '自费', sfcz00 varchar(4), jbmc00 varchar(100),
   yqbgbz char(1), zdrq00 date, fbrq00 date, brjtdz varchar(100), brdh00 varchar(30), jzrq00 date, brzy00 varchar(40),
   ghf000 numeric(10,2) default 0, thbz00 char(1) default 'N', yyid00 integer default 1);
--- 收费明细 (fee lines); fpxm00 is the invoice-item slot, hsxm00 the accounting-item slot; sfjs00 'Y' when settled
+-- 收费明细 (fee lines); fpxm00 is the invoice-item slot, hsxm00 the accounting-item slot; sfjs00 'Y' when settled;
+-- for a drug line ypzl00 is its kind (西药, 中成药, 中草药 or 膏方) and byzj00 'Y' an in-house preparation (本院制剂)
 create table sf_fymx00 (id0000 serial primary key, ghid00 integer references sf_ghxx00, djh000 varchar(20), brid00 bigint, xmmc00 varchar(100),
   xmgg00 varchar(40), xmdw00 varchar(10), xmdj00 numeric(12,4), xmsl00 numeric(12,2), hjje00 numeric(12,2), xmlb00 varchar(20), gjbm00 varchar(30),
   fpxm00 integer, hsxm00 integer, czrq00 date, czsj00 varchar(8), czy000 integer, kdks00 integer, kdys00 integer, zxks00 integer, zxys00 integer,
-  zxrq00 date, zxsj00 varchar(8), zfbl00 varchar(10), jzje00 numeric(12,2), sfjs00 char(1) default 'Y', yyid00 integer default 1);
+  zxrq00 date, zxsj00 varchar(8), zfbl00 varchar(10), jzje00 numeric(12,2), sfjs00 char(1) default 'Y', yyid00 integer default 1,
+  ypzl00 varchar(10), byzj00 char(1) default 'N');
 -- 统计项目 (the caption of each item slot SFXMnn); tjtype 0 invoice items, 1 accounting items, 2 registration items
 create table bm_tjxm00 (tjtype integer, sfxm00 varchar(10), xmmc00 varchar(40), primary key (tjtype, sfxm00));
 -- 医生号源 (a doctor's schedule: slots offered per day and half day)
