@@ -48,7 +48,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             // Flag is stored one higher than the value the query expects, so "1" is sent as 0.
             sf_fymx00dto.Ystjorkstj = Convert.ToInt32(Flag) - 1;
             // A row without a GHID00 value converts to 0. Text that is not a number throws.
-            sf_fymx00dto.Ghid00 = Convert.ToInt64(pjxmdgv.CurrentRow.Cells["GHID00"].Value);
+            sf_fymx00dto.Ghid00 = Convert.IsDBNull(pjxmdgv.CurrentRow.Cells["GHID00"].Value) ? 0 : Convert.ToInt64(pjxmdgv.CurrentRow.Cells["GHID00"].Value);
             // 0 counts by the prescribing doctor when cbCfys is checked; otherwise 1 is sent.
             if (cbCfys.Checked)
             {
