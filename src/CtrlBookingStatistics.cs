@@ -60,11 +60,11 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             InitializeComponent();
 
             DateTime dtNow = DateTime.Now;
-            // Default range is the whole previous calendar month. Example: on 15 Mar, 1 - 15 = -14
-            // days moves 15 Feb back to 1 Feb; adding one month and subtracting one day gives 29
-            // Feb in a leap year. AddMonths clamps the day, which is harmless because the day is
-            // reset to 1.
-            DateTime dtFrom = dtNow.AddMonths(-1).AddDays(1 - dtNow.Day);
+            // Default range is the whole previous calendar month. Example: on 31 Mar, 1 - 31 = -30
+            // days moves back to 1 Mar and one month back gives 1 Feb; adding one month and
+            // subtracting one day gives 29 Feb in a leap year. The day is already 1 when
+            // AddMonths runs, so it never clamps.
+            DateTime dtFrom = dtNow.AddDays(1 - dtNow.Day).AddMonths(-1);
             DateTime dtTo = dtFrom.AddMonths(1).AddDays(-1);
             dttFrom.Value = dtFrom;
             dttTo.Value = dtTo;

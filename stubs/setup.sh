@@ -4,7 +4,7 @@
 # printer, and the SQL Server stand-in on 127.0.0.1:1433.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-packages="mono-complete xvfb xauth postgresql cups printer-driver-cups-pdf fonts-droid-fallback"
+packages="mono-complete xvfb xauth postgresql cups printer-driver-cups-pdf fonts-droid-fallback datefudge"
 missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -qq

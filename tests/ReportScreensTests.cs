@@ -56,6 +56,16 @@ namespace WorkloadStatistics.Tests
                 Screens.Text(detail, "Brblh0", "Xm0000", "Yykbrq"));
         }
 
+        [Test, Category("LastDayOfAMonth")]
+        public void BookingStatisticsDefaultsToTheWholePreviousCalendarMonth()
+        {
+            Control screen = Screens.Open<Control>("CtrlBookingStatistics", out window);
+            DateTime month = DateTime.Today.AddMonths(-1);
+            Assert.AreEqual(new DateTime(month.Year, month.Month, 1), Screens.Get<DateTimeInput>(screen, "dttFrom").Value.Date);
+            Assert.AreEqual(new DateTime(month.Year, month.Month, DateTime.DaysInMonth(month.Year, month.Month)),
+                Screens.Get<DateTimeInput>(screen, "dttTo").Value.Date);
+        }
+
         [Test]
         public void EnterTakesTheHighlightedDoctorAPickedDepartmentNarrowsTheStatisticsAndSpecialPrintWritesTheGrid()
         {
