@@ -109,6 +109,13 @@ namespace WorkloadStatistics.Tests
             Screens.WithDialog(() => Screens.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(name, 1)),
                 dialog => lines = Screens.Text((DataGridView)dialog.Controls.Cast<Control>().First(c => c is DataGridView), "Czrq00", "Xmmc00", "Hjje00"));
             Assert.AreEqual("2026-03-02,项目3,30;2026-03-03,项目3,50", lines);
+
+            TestData.Registration(5, 10, 10, 1001, "自费");
+            Screens.Get<DateTimeInput>(screen, "dttFrom").Value = new DateTime(2026, 3, 4);
+            Statistics(screen);
+            Assert.AreEqual(",合计：,0", Screens.Text(grid, "dgvSfxm_Bmmc00", "dgvSfxm_Xmmc00", "dgvSfxm_Hjje00"));
+            Assert.AreEqual("0|0||0.00|0.00|1", string.Join("|", new[] { "lblYpfy", "lblYlfy", "lblYpbl", "lblYppjfy", "lblPjfy", "lblGhs" }
+                .Select(l => Screens.Get<LabelX>(screen, l).Text)));
         }
     }
 }

@@ -177,7 +177,7 @@ group by b.bmbh00, b.bmmc00, y.ygbh00, y.zwxm00, r.fbmc00 order by b.bmbh00, y.y
             // StatisticsHandler.GetSfxmTjList: the fee lines of the doctor (Type00 0) or department (1) by ordering (Bykd00 0)
             // or executing doctor and department, summed per charge item (Byxm00 0) or invoice item, per day (Mrmx00 1),
             // department (Xsks00 1; for a department the executing one) and doctor (Xsys00 1; for a department the ordering one);
-            // for a doctor a last row carries drug and treatment fees and visits.
+            // for a doctor a last row, also when no line matched, carries drug and treatment fees and visits.
             Add("OE_BACK_SFXMTJ_00001", typeof(Sf_fymx00ExtDTO), @"with sel as (
   select f.*, case when @Type00 = 1 then f.zxks00 when @Bykd00 = 0 then f.kdks00 else f.zxks00 end as ks,
     case when @Type00 = 1 then f.kdys00 when @Bykd00 = 0 then f.kdys00 else f.zxys00 end as ys, t.xmmc00 as fpmc
@@ -199,10 +199,10 @@ select * from (
   select 1, null, null, null, null, null, null, null, null, null, null, null, null, s.yp, s.zl,
     case when s.yp + s.zl > 0 then round(100 * s.yp / (s.yp + s.zl), 2) || '%' end,
     case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null, null
-  from (select coalesce(sum(hjje00) filter (where xmlb00 = '药品'), 0) as yp, coalesce(sum(hjje00) filter (where xmlb00 is distinct from '药品'), 0) as zl, count(*) as c from sel) s,
+  from (select coalesce(sum(hjje00) filter (where xmlb00 = '药品'), 0) as yp, coalesce(sum(hjje00) filter (where xmlb00 is distinct from '药品'), 0) as zl from sel) s,
     (select count(*) as n from sf_ghxx00 r where r.thbz00 = 'N' and r.jzys00 = cast(@Id0000 as integer)
       and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')) g
-  where @Type00 = 0 and s.c > 0) x
+  where @Type00 = 0) x
 order by sortkey, czrq00, ks0000, case when @Xsys00 = 1 then ysbh end, slot, xmmc00");
             // StatisticsHandler.GetJcfymxList: the 检查费 (invoice item) lines of the doctor, by ordering (Byzx00 0) or executing.
             Add("OE_BACK_JCFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.xmmc00, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00
