@@ -128,16 +128,22 @@ namespace WorkloadStatistics.Tests
         }
 
         [Test]
-        public void TheSecondLayoutRunsTheDoctorIncomeQueryIntoItsGrid()
+        public void TheSecondLayoutRunsTheDoctorIncomeQueryOverWholeDaysIntoTheSelectedSubTab()
         {
             TestDatabase.Exec("insert into bm_tjxm00 (tjtype, sfxm00, xmmc00) values (0, 'SFXM03', '检查费')");
-            TestData.Registration(1, 2, 10, 1001, "自费", 3, 2, 30.0);
+            TestData.Registration(1, 1, 10, 1001, "自费", 3, 2, 30.0);
             TestData.Registration(2, 3, 20, 1002, "自费", 3, 2, 70.0);
+            TestData.Registration(3, 31, 10, 1001, "自费", 3, 4, 5.0);
+            TestDatabase.Exec("update sf_fymx00 set czsj00 = '23:59:30' where ghid00 = 3");
             Control screen = Open("ralvelixTest.ctrlWorkloadStatistics_userTest", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "dtFrom");
-            Screens.Get<DateTimePicker>(screen, "dtpStart").Value = new DateTime(2026, 3, 1, 0, 0, 0);
-            Screens.Get<DateTimePicker>(screen, "dtpEnd").Value = new DateTime(2026, 3, 31, 23, 59, 59);
             Statistics(screen);
-            Assert.AreEqual("病人1,30,30", Screens.Text(Screens.Get<DataGridViewX>(screen, "dataGridViewX1"), "Zwxm00", "Xmhj00", "Sfxm03"));
+            DataGridViewX grid = Screens.Get<DataGridViewX>(screen, "dataGridViewX1");
+            Assert.AreEqual("病人1,30,30;病人3,5,5", Screens.Text(grid, "Zwxm00", "Xmhj00", "Sfxm03"));
+
+            Screens.Get<SuperTabControl>(screen, "superTabControl1").SelectedTab = Screens.Get<SuperTabItem>(screen, "superTabItem2");
+            Statistics(screen);
+            Assert.IsTrue(grid.Visible);
+            Assert.AreEqual("病人1,30,;病人3,,5", Screens.Text(grid, "Zwxm00", "Sfxm02", "Sfxm04"));
         }
     }
 }

@@ -17,6 +17,8 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.ralvelixTest
         public ctrlWorkloadStatistics_userTest()
         {
             InitializeComponent();
+            dtpStart.Value = DateTime.Today;
+            dtpEnd.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
         }
 
         //统计
@@ -30,6 +32,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics.ralvelixTest
                     // This string must match the Name property that the designer sets on the tab
                     // item, so renaming the tab in the designer silently stops it matching.
                     case "tbiGZLTJ":
+                        superTabControl1.SelectedTab.AttachedControl.Controls.Add(dataGridViewX1);
                         dataGridViewX1.DataSource = new DoctorIncomeStaticHandler().searchYssrtjList(new Bm_yysftjExtDTO { Ystjorkstj = 0, FromDate = dtFrom.Value.ToString("yyyyMMdd"),
                             FromTime = dtpStart.Value.ToString("HH:mm:ss"), ToDate = dtiTo.Value.ToString("yyyyMMdd"), ToTime = dtpEnd.Value.ToString("HH:mm:ss"),
                             Sffycxtj = SystemUtil.GetSystemParameter("YS_SFFYCXTJ", "N"), AdInid00 = Convert.ToInt32(CommonHandler.getSeqValue("SQ_BM_YYSFTJ_ID0000")),
