@@ -60,6 +60,7 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
         {
             try
             {
+                DataIsNull = false;
                 // Only the date parts are compared, so a range on a single day passes whatever the
                 // times are.
                 if (dttFrom.Value.Date.CompareTo(dttTo.Value.Date) > 0)

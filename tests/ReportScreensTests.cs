@@ -119,6 +119,12 @@ namespace WorkloadStatistics.Tests
             Screens.Get<DateTimeInput>(screen, "dttTo").Value = new DateTime(2026, 5, 2);
             Screens.WithDialog(() => Screens.Get<ButtonItem>(screen, "btnStatistics").PerformClick(), d => said = Screens.DialogText(d));
             StringAssert.Contains("无数据", said);
+
+            Screens.Get<DateTimeInput>(screen, "dttFrom").Value = new DateTime(2026, 5, 3);
+            said = "";
+            Screens.WithDialog(() => Screens.Get<ButtonItem>(screen, "btnStatistics").PerformClick(), d => said += Screens.DialogText(d));
+            StringAssert.Contains("查询的日期范围不合法", said);
+            StringAssert.DoesNotContain("无数据", said);
         }
 
         [Test]

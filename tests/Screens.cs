@@ -107,17 +107,18 @@ namespace WorkloadStatistics.Tests
                 .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog)));
         }
 
-        /// <summary>Runs action; a modal window it opens is handed to onDialog and then closed. Returns the dialog's caption.</summary>
+        /// <summary>Runs action; each modal window it opens is handed to onDialog and then closed. Returns the first dialog's caption.</summary>
         public static string WithDialog(Action action, Action<Form> onDialog = null)
         {
             string caption = null;
+            List<Form> seen = new List<Form>();
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !seen.Contains(f));
                 if (dialog == null) return;
-                timer.Stop();
-                caption = dialog.Text;
+                seen.Add(dialog);
+                caption = caption ?? dialog.Text;
                 onDialog?.Invoke(dialog);
                 dialog.Close();
             };
