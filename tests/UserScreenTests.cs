@@ -45,6 +45,13 @@ namespace WorkloadStatistics.Tests
 
         static void Statistics(Control screen) { Screens.Get<ButtonItem>(screen, "btnStatistics").PerformClick(); }
 
+        /// <summary>The 收费项目 tab's six summary labels, joined by "|".</summary>
+        static string Labels(Control screen)
+        {
+            return string.Join("|", new[] { "lblYpfy", "lblYlfy", "lblYpbl", "lblYppjfy", "lblPjfy", "lblGhs" }
+                .Select(l => Screens.Get<LabelX>(screen, l).Text));
+        }
+
         [Test]
         public void RegistrationsOfTheSignedInDoctorAreCountedByCategoryAndACountOpensItsRegistrations()
         {
@@ -100,8 +107,7 @@ namespace WorkloadStatistics.Tests
             Statistics(screen);
             DataGridViewX grid = Screens.Get<DataGridViewX>(screen, "dgvSfxm");
             Assert.AreEqual("内科门诊,西药费,20;内科门诊,检查费,80;,合计：,100", Screens.Text(grid, "dgvSfxm_Bmmc00", "dgvSfxm_Xmmc00", "dgvSfxm_Hjje00"));
-            Assert.AreEqual("20|80|20.00%|6.67|33.33|3", string.Join("|", new[] { "lblYpfy", "lblYlfy", "lblYpbl", "lblYppjfy", "lblPjfy", "lblGhs" }
-                .Select(l => Screens.Get<LabelX>(screen, l).Text)));
+            Assert.AreEqual("20|80|20.00%|6.67|33.33|3", Labels(screen));
 
             int name = grid.Columns["dgvSfxm_Xmmc00"].Index;
             grid.CurrentCell = grid.Rows[1].Cells[name];
@@ -114,8 +120,7 @@ namespace WorkloadStatistics.Tests
             Screens.Get<DateTimeInput>(screen, "dttFrom").Value = new DateTime(2026, 3, 4);
             Statistics(screen);
             Assert.AreEqual(",合计：,0", Screens.Text(grid, "dgvSfxm_Bmmc00", "dgvSfxm_Xmmc00", "dgvSfxm_Hjje00"));
-            Assert.AreEqual("0|0||0.00|0.00|1", string.Join("|", new[] { "lblYpfy", "lblYlfy", "lblYpbl", "lblYppjfy", "lblPjfy", "lblGhs" }
-                .Select(l => Screens.Get<LabelX>(screen, l).Text)));
+            Assert.AreEqual("0|0||0.00|0.00|1", Labels(screen));
         }
     }
 }
