@@ -91,23 +91,12 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
                     lblPjfy.Text = ToSfDto.Pjfy00;
                     lblGhs.Text = ToSfDto.Ghs000.ToString();
                 }
-                // The totals are added up before the adjustment below rewrites quantity and
-                // amount, so the summary row keeps the values as returned by the service, not the
-                // adjusted ones.
+                // Each row is added to the totals after the adjustment below rewrites its quantity
+                // and amount, so the summary row agrees with the rows shown.
                 Double? SL = 0.0;
                 Double? HJ = 0.0;
                 foreach (Sf_fymx00ExtDTO sfDto in listSfxm)
                 {
-                    if (sfDto.Xmsl00 != null)
-                    {
-                        // Null quantities or amounts are skipped; adding a null to a nullable
-                        // double would make the whole running total null.
-                        SL = SL + sfDto.Xmsl00;
-                    }
-                    if (sfDto.Hjje00 != null)
-                    {
-                        HJ = HJ + sfDto.Hjje00;
-                    }
                     //当项目名称为‘固定修复计算机辅助设计’且YS_SFXMKQYY参数设为‘Y’时，数量是根据项目属性为‘修复加工’
                     //的项目数量之和。即(To_char(XMZK00,'fm0.0'))的和
                     if (sfDto.Xmmc00 == "固定修复计算机辅助设计" && SystemUtil.GetSystemParameter("YS_SFXMKQYY", "N") == "Y")
@@ -115,7 +104,8 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
                         //实现思路：1、通过时间、开单医生、内部项目关系(ZLXMID = 23191:固定修复计算机辅助设计)查询结果集
                         //2、遍历结果集，求和(comboxList.Name)->结果乘以单价和金额
                         ArrayList comboxList = Com.Obvivio.PubSystem.Common.Handler.CommonHandler.getComboxList(
-                            "to_char(XMZK00,'fm0.0')", "XMZK00", "YJ_YW0000", " where KDRQ00 = " + sfDto.Czrq00 + " and KDYS00 = " + SystemUtil.userId + " and ZLXMID = 23191 ",
+                            "to_char(XMZK00,'fm0.0')", "XMZK00", "YJ_YW0000", " where KDRQ00 " + (String.IsNullOrEmpty(sfDto.Czrq00) ? "between " + dttFrom.Value.ToString("yyyyMMdd") + " and " + dttTo.Value.ToString("yyyyMMdd") : "= " + sfDto.Czrq00)
+                            + (sfDto.Jzys00 > 0 ? " and KDYS00 = " + sfDto.Jzys00 : Flag == "2" ? " and KDKS00 = " + user.getLoginBmbh00() : "") + " and ZLXMID = 23191 ",
                             null, null);
                         // Reset for each matching item, so every row computes its own count.
                         double db = 1;
@@ -137,6 +127,16 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
                         // of 10 with a count of 2.5 becomes 25.
                         sfDto.Hjje00 = sfDto.Hjje00 * dbCount;
                         sfDto.Xmdj00 = sfDto.Xmdj00 * dbCount;
+                    }
+                    if (sfDto.Xmsl00 != null)
+                    {
+                        // Null quantities or amounts are skipped; adding a null to a nullable
+                        // double would make the whole running total null.
+                        SL = SL + sfDto.Xmsl00;
+                    }
+                    if (sfDto.Hjje00 != null)
+                    {
+                        HJ = HJ + sfDto.Hjje00;
                     }
                 }
                 // The summary row is appended only when data exists, so an empty result shows an
@@ -509,11 +509,12 @@ namespace Com.Obvivio.OutpatientEMR.WorkloadStatistics
             if (dgvSfxm.CurrentCell != null && (dgvSfxm.Columns[dgvSfxm.CurrentCell.ColumnIndex]).HeaderText == "项目名称" && Convert.ToString(dgvSfxm.CurrentCell.Value) == "检查费")
             {
                 int Ks0000 = Convert.ToInt32(dgvSfxm.Rows[dgvSfxm.CurrentCell.RowIndex].Cells["dgvSfxm_Ks0000"].Value);
-                int userId = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+                // The row's doctor; 0 for a row of several doctors, whose lines are all listed.
+                int Jzys00 = ((Sf_fymx00ExtDTO)dgvSfxm.Rows[dgvSfxm.CurrentCell.RowIndex].DataBoundItem).Jzys00;
                 int flgAkdysTjJcfymx = cbAkdys.Checked ? 0 : 1;
                 string fromTime = dttFrom.Value.ToString("yyyyMMdd");
                 string toTime = dttTo.Value.ToString("yyyyMMdd");
-                ArrayList listJulymx = StatisticsHandler.GetJcfymxList(flgAkdysTjJcfymx, Ks0000, userId, fromTime, toTime);
+                ArrayList listJulymx = StatisticsHandler.GetJcfymxList(flgAkdysTjJcfymx, Ks0000, Jzys00, fromTime, toTime);
                 fymxxxtsForm form = new fymxxxtsForm(listJulymx);
                 form.ShowDialog();
             }

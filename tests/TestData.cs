@@ -5,7 +5,8 @@ namespace WorkloadStatistics.Tests
     {
         public static void Clear()
         {
-            TestDatabase.Exec("truncate sf_fymx00, cf_cfxx00, zy_zysq00, sf_ghxx00, sf_ysghhb, yy_yyxx00, bm_tjxm00, xt_icd900 restart identity cascade;" +
+            TestDatabase.Exec("truncate sf_fymx00, cf_cfxx00, zy_zysq00, sf_ghxx00, sf_ysghhb, yy_yyxx00, bm_tjxm00, xt_icd900, yj_yw0000 restart identity cascade;" +
+                "update xt_xtcs00 set csz000 = 'N' where csmc00 = 'YS_SFXMKQYY';" +
                 "delete from bm_ygbm00 where ygbh00 <> 1001; delete from bm_bmbm00 where bmbh00 <> 10; update bm_ygbm00 set wdwbh0 = 'D1001' where ygbh00 = 1001;" +
                 "insert into bm_bmbm00 (bmbh00, bmmc00, bh0000, pysm00) values (20, '外科门诊', 'WK01', 'WKMZ');" +
                 "insert into bm_ygbm00 (ygbh00, zwxm00, bmbh00, xkh000, wdwbh0, pysm00) values (1002, '李医生', 20, 'X1002', 'D1002', 'LYS');");

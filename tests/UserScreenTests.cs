@@ -122,5 +122,33 @@ namespace WorkloadStatistics.Tests
             Assert.AreEqual(",合计：,0", Screens.Text(grid, "dgvSfxm_Bmmc00", "dgvSfxm_Xmmc00", "dgvSfxm_Hjje00"));
             Assert.AreEqual("0|0||0.00|0.00|1", Labels(screen));
         }
+
+        [Test]
+        public void TheHospitalWideChargeItemsCountAndListEveryDoctorsOrdersAndTheTotalRowAddsTheCountedFigures()
+        {
+            TestDatabase.Exec("update xt_xtcs00 set csz000 = 'Y' where csmc00 = 'YS_SFXMKQYY';" +
+                "update sf_fymx00 set xmmc00 = '固定修复计算机辅助设计', xmdj00 = 10, hjje00 = 10 where fpxm00 = 3 and ghid00 in (2, 4);" +
+                "insert into yj_yw0000 (kdrq00, kdys00, zlxmid, xmzk00) values (20260303, 1001, 23191, 0.5), (20260303, 1002, 23191, 1), (20260310, 1002, 23191, 1.5)");
+            Control screen = Open("WorkloadStatistics_Hosp", 7, out window);
+            DataGridViewX grid = Screens.Get<DataGridViewX>(screen, "dgvSfxm");
+            Check(screen, "cbMrmxXs", false);
+            Assert.IsNull(Screens.WithDialog(() => Statistics(screen)));
+            Assert.AreEqual("项目1,1,20;固定修复计算机辅助设计,3,60;项目3,1,30;合计：,5,110", Screens.Text(grid, "dgvSfxm_Xmmc00", "dgvSfxm_Xmsl00", "dgvSfxm_Hjje00"));
+
+            Check(screen, "cbMrmxXs", true);
+            Statistics(screen);
+            Assert.AreEqual("20260302,项目1,1,20;20260302,项目3,1,30;20260303,固定修复计算机辅助设计,1.5,30;,合计：,3.5,80",
+                Screens.Text(grid, "dgvSfxm_Czrq00", "dgvSfxm_Xmmc00", "dgvSfxm_Xmsl00", "dgvSfxm_Hjje00"));
+
+            Check(screen, "cbMrmxXs", false);
+            Check(screen, "cbFpxm", true);
+            Statistics(screen);
+            int name = grid.Columns["dgvSfxm_Xmmc00"].Index;
+            grid.CurrentCell = grid.Rows[1].Cells[name];
+            string lines = null;
+            Screens.WithDialog(() => Screens.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(name, 1)),
+                dialog => lines = Screens.Text((DataGridView)dialog.Controls.Cast<Control>().First(c => c is DataGridView), "Xmmc00", "Hjje00"));
+            Assert.AreEqual("项目3,30;固定修复计算机辅助设计,10;固定修复计算机辅助设计,10", lines);
+        }
     }
 }

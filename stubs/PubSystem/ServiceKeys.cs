@@ -177,7 +177,8 @@ group by b.bmbh00, b.bmmc00, y.ygbh00, y.zwxm00, r.fbmc00 order by b.bmbh00, y.y
             // StatisticsHandler.GetSfxmTjList: the fee lines of the doctor (Type00 0) or department (1) by ordering (Bykd00 0)
             // or executing doctor and department, summed per charge item (Byxm00 0) or invoice item, per day (Mrmx00 1),
             // department (Xsks00 1; for a department the executing one) and doctor (Xsys00 1; for a department the ordering one);
-            // for a doctor a last row, also when no line matched, carries drug and treatment fees and visits.
+            // Jzys00 is the row's doctor where the row is one doctor's; for a doctor a last row, also when no line matched, carries
+            // drug and treatment fees and visits.
             Add("OE_BACK_SFXMTJ_00001", typeof(Sf_fymx00ExtDTO), @"with sel as (
   select f.*, case when @Type00 = 1 then f.zxks00 when @Bykd00 = 0 then f.kdks00 else f.zxks00 end as ks,
     case when @Type00 = 1 then f.kdys00 when @Bykd00 = 0 then f.kdys00 else f.zxys00 end as ys, t.xmmc00 as fpmc
@@ -192,23 +193,24 @@ select * from (
     case when @Byxm00 = 0 then sel.xmdw00 end as xmdw00, case when @Byxm00 = 0 then sel.gjbm00 end as gjbm00,
     case when @Byxm00 = 0 then sel.xmgg00 end as xmgg00, sum(sel.hjje00) as hjje00,
     null::numeric as ypfy00, null::numeric as zlfy00, null::text as ypbl00, null::text as yppjfy, null::text as pjfy00, null::bigint as ghs000,
-    min(sel.fpxm00) as slot, min(sel.ys) as ysbh
+    min(sel.fpxm00) as slot, min(sel.ys) as ysbh, case when @Type00 = 0 or @Xsys00 = 1 then min(sel.ys) end as jzys00
   from sel left join bm_bmbm00 b on b.bmbh00 = sel.ks left join bm_ygbm00 y on y.ygbh00 = sel.ys
   group by 2, 3, 4, 5, 6, 7, 8, 10, 11, 12
   union all
   select 1, null, null, null, null, null, null, null, null, null, null, null, null, s.yp, s.zl,
     case when s.yp + s.zl > 0 then round(100 * s.yp / (s.yp + s.zl), 2) || '%' end,
-    case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null, null
+    case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null, null, null
   from (select coalesce(sum(hjje00) filter (where xmlb00 = '药品'), 0) as yp, coalesce(sum(hjje00) filter (where xmlb00 is distinct from '药品'), 0) as zl from sel) s,
     (select count(*) as n from sf_ghxx00 r where r.thbz00 = 'N' and r.jzys00 = cast(@Id0000 as integer)
       and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')) g
   where @Type00 = 0) x
 order by sortkey, czrq00, ks0000, case when @Xsys00 = 1 then ysbh end, slot, xmmc00");
-            // StatisticsHandler.GetJcfymxList: the 检查费 (invoice item) lines of the doctor, by ordering (Byzx00 0) or executing.
+            // StatisticsHandler.GetJcfymxList: the 检查费 (invoice item) lines of the doctor (all doctors for Ysbh00 0), by ordering
+            // (Byzx00 0) or executing.
             Add("OE_BACK_JCFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.xmmc00, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00
 from sf_fymx00 f join bm_tjxm00 t on t.tjtype = 0 and t.sfxm00 = 'SFXM' || lpad(f.fpxm00::text, 2, '0') and t.xmmc00 = '检查费'
 where f.czrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')
-  and case when @Byzx00 = 0 then f.kdys00 else f.zxys00 end = @Ysbh00
+  and (@Ysbh00 = 0 or case when @Byzx00 = 0 then f.kdys00 else f.zxys00 end = @Ysbh00)
   and (@Ksbh00 = 0 or case when @Byzx00 = 0 then f.kdks00 else f.zxks00 end = @Ksbh00)
 order by f.czrq00, f.id0000");
             // DoctorIncomeStaticHandler.searchYssrtjList: per visit and department the fee lines of the time range, by ordering

@@ -48,7 +48,7 @@ create table xt_icd900 (icdbm0 varchar(20) primary key, jbmc00 varchar(100) not 
 create view vw_xt_icd900 as select icdbm0, jbmc00, jbmc00 as zdmc00, pysm00 from xt_icd900;
 create view vw_ys_jbzdzd as select icdbm0, jbmc00, jbmc00 as zdmc00, pysm00 from xt_icd900;
 -- 医技业务 (medical-technical orders; KDRQ00 the ordering day as yyyymmdd), read by the given SQL of 收费项目
-create table yj_yw0000 (id0000 serial primary key, kdrq00 integer, kdys00 integer, zlxmid integer, xmzk00 numeric(6,2));
+create table yj_yw0000 (id0000 serial primary key, kdrq00 integer, kdys00 integer, kdks00 integer, zlxmid integer, xmzk00 numeric(6,2));
 -- 医生收入统计 run ids
 create sequence sq_bm_yysftj_id0000;
 -- 处方 (prescriptions): cflx00 '西药' or '中药'; byzj00 'Y' for an in-house preparation; kjyw00 'Y' when it holds an antibiotic
