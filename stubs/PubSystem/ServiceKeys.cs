@@ -193,18 +193,18 @@ select * from (
     case when @Byxm00 = 0 then sel.xmdw00 end as xmdw00, case when @Byxm00 = 0 then sel.gjbm00 end as gjbm00,
     case when @Byxm00 = 0 then sel.xmgg00 end as xmgg00, sum(sel.hjje00) as hjje00,
     null::numeric as ypfy00, null::numeric as zlfy00, null::text as ypbl00, null::text as yppjfy, null::text as pjfy00, null::bigint as ghs000,
-    min(sel.fpxm00) as slot, min(sel.ys) as ysbh, case when @Type00 = 0 or @Xsys00 = 1 then min(sel.ys) end as jzys00
+    min(sel.fpxm00) as slot, case when @Type00 = 0 or @Xsys00 = 1 then min(sel.ys) end as jzys00
   from sel left join bm_bmbm00 b on b.bmbh00 = sel.ks left join bm_ygbm00 y on y.ygbh00 = sel.ys
   group by 2, 3, 4, 5, 6, 7, 8, 10, 11, 12
   union all
   select 1, null, null, null, null, null, null, null, null, null, null, null, null, s.yp, s.zl,
     case when s.yp + s.zl > 0 then round(100 * s.yp / (s.yp + s.zl), 2) || '%' end,
-    case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null, null, null
+    case when g.n > 0 then round(s.yp / g.n, 2)::text end, case when g.n > 0 then round((s.yp + s.zl) / g.n, 2)::text end, g.n, null, null
   from (select coalesce(sum(hjje00) filter (where xmlb00 = '药品'), 0) as yp, coalesce(sum(hjje00) filter (where xmlb00 is distinct from '药品'), 0) as zl from sel) s,
     (select count(*) as n from sf_ghxx00 r where r.thbz00 = 'N' and r.jzys00 = cast(@Id0000 as integer)
       and r.ghrq00 between to_date(@Ksrq00, 'YYYYMMDD') and to_date(@Jsrq00, 'YYYYMMDD')) g
   where @Type00 = 0) x
-order by sortkey, czrq00, ks0000, case when @Xsys00 = 1 then ysbh end, slot, xmmc00");
+order by sortkey, czrq00, ks0000, jzys00, slot, xmmc00");
             // StatisticsHandler.GetJcfymxList: the 检查费 (invoice item) lines of the doctor (all doctors for Ysbh00 0), by ordering
             // (Byzx00 0) or executing.
             Add("OE_BACK_JCFYMX_00001", typeof(Sf_fymx00ExtDTO), @"select to_char(f.czrq00, 'YYYY-MM-DD') as czrq00, f.xmmc00, f.xmgg00, f.xmsl00, f.xmdw00, f.xmdj00, f.hjje00
